@@ -1,0 +1,925 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotDetOptionsEqual(CRC_CL_DetOptionsData* left, CRC_CL_DetOptionsData* right)
+	{
+		return !msu(left, right);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotLevelOptEqual(CRC_LevelOpt* left, CRC_LevelOpt* right)
+	{
+		return !mst(left, right);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotSfGridEqual(SfGrid* left, SfGrid* right)
+	{
+		return !mvm(left, right);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotSoilParamEqual(CRC_CF_SoilParam* left, CRC_CF_SoilParam* right)
+	{
+		return !mtc(left, right);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotCfGridEqual(CfGrid* left, CfGrid* right)
+	{
+		return !mur(left, right);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotSlendernessEqual(CRC_CL_Slenderness* left, CRC_CL_Slenderness* right)
+	{
+		return !mtz(left, right);
+	}
+
+	internal unsafe static int SlendernessStatus(CRC_CL_Slenderness* slenderness)
+	{
+		return (jne(slenderness) == 0 && jnf(slenderness) == 0) ? 0 : 1;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool HasSlendernessFlag(CRC_CL_Slenderness* slenderness)
+	{
+		byte b;
+		if (!jnl(slenderness) && !jnm(slenderness))
+		{
+			b = 0;
+		}
+		else
+		{
+			b = 1;
+		}
+		return b != 0;
+	}
+
+	internal unsafe static void ApplySlendernessSway(CRC_CL_Slenderness* slenderness, int upS, int dnS, CRC_CL_Geometry* geometry)
+	{
+	}
+
+	internal unsafe static double ComputeSlendernessRatio(CRC_CL_Slenderness* slenderness, CRC_CL_Slenderness.MODEL_ENUM modelNo, [MarshalAs(UnmanagedType.U1)] bool sway)
+	{
+		return 0.0;
+	}
+
+	internal unsafe static CEC_CL_Slenderness* AssignCecSlenderness(CEC_CL_Slenderness* target, CEC_CL_Slenderness* source)
+	{
+		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		return target;
+	}
+
+	internal unsafe static void* ReleaseCecSlenderness(CEC_CL_Slenderness* target, uint flags)
+	{
+		joc(target);
+		if ((flags & 1U) != 0U)
+		{
+			if ((flags & 4U) == 0U)
+			{
+				hrc((void*)target);
+			}
+			else
+			{
+				delete((void*)target, 128UL);
+			}
+		}
+		return (void*)target;
+	}
+
+	internal unsafe static CPN_CL_Slenderness* AssignCpnSlenderness(CPN_CL_Slenderness* target, CPN_CL_Slenderness* source)
+	{
+		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		return target;
+	}
+
+	internal unsafe static void* ReleaseCpnSlenderness(CPN_CL_Slenderness* target, uint flags)
+	{
+		joh(target);
+		if ((flags & 1U) != 0U)
+		{
+			if ((flags & 4U) == 0U)
+			{
+				hrc((void*)target);
+			}
+			else
+			{
+				delete((void*)target, 128UL);
+			}
+		}
+		return (void*)target;
+	}
+
+	internal unsafe static CSN_CL_Slenderness* AssignCsnSlenderness(CSN_CL_Slenderness* target, CSN_CL_Slenderness* source)
+	{
+		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		return target;
+	}
+
+	internal unsafe static void* ReleaseCsnSlenderness(CSN_CL_Slenderness* target, uint flags)
+	{
+		jom(target);
+		if ((flags & 1U) != 0U)
+		{
+			if ((flags & 4U) == 0U)
+			{
+				hrc((void*)target);
+			}
+			else
+			{
+				delete((void*)target, 128UL);
+			}
+		}
+		return (void*)target;
+	}
+
+	internal unsafe static CIS_CL_Slenderness* AssignCisSlenderness(CIS_CL_Slenderness* target, CIS_CL_Slenderness* source)
+	{
+		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		return target;
+	}
+
+	internal unsafe static void* ReleaseCisSlenderness(CIS_CL_Slenderness* target, uint flags)
+	{
+		jor(target);
+		if ((flags & 1U) != 0U)
+		{
+			if ((flags & 4U) == 0U)
+			{
+				hrc((void*)target);
+			}
+			else
+			{
+				delete((void*)target, 128UL);
+			}
+		}
+		return (void*)target;
+	}
+
+	internal unsafe static CBS_CL_Slenderness* AssignCbsSlenderness(CBS_CL_Slenderness* target, CBS_CL_Slenderness* source)
+	{
+		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		return target;
+	}
+
+	internal unsafe static void* ReleaseCbsSlenderness(CBS_CL_Slenderness* target, uint flags)
+	{
+		jow(target);
+		if ((flags & 1U) != 0U)
+		{
+			if ((flags & 4U) == 0U)
+			{
+				hrc((void*)target);
+			}
+			else
+			{
+				delete((void*)target, 128UL);
+			}
+		}
+		return (void*)target;
+	}
+
+	internal unsafe static CNS_CL_Slenderness* AssignCnsSlenderness(CNS_CL_Slenderness* target, CNS_CL_Slenderness* source)
+	{
+		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		return target;
+	}
+
+	internal unsafe static void* ReleaseCnsSlenderness(CNS_CL_Slenderness* target, uint flags)
+	{
+		jpb(target);
+		if ((flags & 1U) != 0U)
+		{
+			if ((flags & 4U) == 0U)
+			{
+				hrc((void*)target);
+			}
+			else
+			{
+				delete((void*)target, 128UL);
+			}
+		}
+		return (void*)target;
+	}
+
+	internal unsafe static CAC_CL_Slenderness* AssignCacSlenderness(CAC_CL_Slenderness* target, CAC_CL_Slenderness* source)
+	{
+		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		return target;
+	}
+
+	internal unsafe static void* ReleaseCacSlenderness(CAC_CL_Slenderness* target, uint flags)
+	{
+		jpg(target);
+		if ((flags & 1U) != 0U)
+		{
+			if ((flags & 4U) == 0U)
+			{
+				hrc((void*)target);
+			}
+			else
+			{
+				delete((void*)target, 128UL);
+			}
+		}
+		return (void*)target;
+	}
+
+	internal unsafe static CEH_CL_Slenderness* AssignCehSlenderness(CEH_CL_Slenderness* target, CEH_CL_Slenderness* source)
+	{
+		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		return target;
+	}
+
+	internal unsafe static void* ReleaseCehSlenderness(CEH_CL_Slenderness* target, uint flags)
+	{
+		jpl(target);
+		if ((flags & 1U) != 0U)
+		{
+			if ((flags & 4U) == 0U)
+			{
+				hrc((void*)target);
+			}
+			else
+			{
+				delete((void*)target, 128UL);
+			}
+		}
+		return (void*)target;
+	}
+
+	internal unsafe static CEN1992_CL_Slenderness* AssignCen1992Slenderness(CEN1992_CL_Slenderness* target, CEN1992_CL_Slenderness* source)
+	{
+		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		return target;
+	}
+
+	internal unsafe static void* ReleaseCen1992Slenderness(CEN1992_CL_Slenderness* target, uint flags)
+	{
+		jpq(target);
+		if ((flags & 1U) != 0U)
+		{
+			if ((flags & 4U) == 0U)
+			{
+				hrc((void*)target);
+			}
+			else
+			{
+				delete((void*)target, 128UL);
+			}
+		}
+		return (void*)target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotMemberStringMapEqual(CRC_MapMemberToString* left, CRC_MapMemberToString* right)
+	{
+		return !mvp(left, right);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotDrawingOptionsEqual(CRC_DrawingOpt* left, CRC_DrawingOpt* right)
+	{
+		return !muf(left, right);
+	}
+
+	internal unsafe static void ReleaseStdHd(std.hd* value)
+	{
+		mrk((AtlElement*)value);
+	}
+
+	internal unsafe static void* ReleaseDataClient(CRC_DataClient* client, uint flags)
+	{
+		mtn(client);
+		if ((flags & 1U) != 0U)
+		{
+			delete((void*)client, 40UL);
+		}
+		return (void*)client;
+	}
+
+	internal unsafe static Ribbon* AssignStdJw(Ribbon* target, Ribbon* source)
+	{
+		jxl((IntVector*)target, (IntVector*)source);
+		return target;
+	}
+
+	internal unsafe static Dim* CreateClDim(ClDim* dim, double value)
+	{
+		return mtq((Dim*)dim, value);
+	}
+
+	internal unsafe static void* ReleaseClDim(ClDim* dim, uint flags)
+	{
+		mvh(dim);
+		if ((flags & 1U) != 0U)
+		{
+			if ((flags & 4U) == 0U)
+			{
+				hrc((void*)dim);
+			}
+			else
+			{
+				delete((void*)dim, 64UL);
+			}
+		}
+		return (void*)dim;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotVUtlValueEqual(CRC_VUtlValue* left, CRC_VUtlValue* right)
+	{
+		return !mut(left, right);
+	}
+
+	internal unsafe static double ReadUnits(CRC_Units* units)
+	{
+		return *(double*)units;
+	}
+
+	internal unsafe static std.he* CastToStdHe(MessageBase* message)
+	{
+		return (std.he*)message;
+	}
+
+	internal unsafe static MessageBase* ConstructMessageBase(MessageBase* message)
+	{
+		jub((std.he*)message);
+		return message;
+	}
+
+	internal unsafe static void ReleaseStdHe(MessageBase* message)
+	{
+		ReleaseStdHeBuffer((std.he*)message);
+	}
+
+	[SpecialName]
+	internal unsafe static MessageBase* ConstructMessageBase(MessageBase* message, MessageBase* source)
+	{
+		jub((std.he*)message, (std.he*)source);
+		return message;
+	}
+
+	internal unsafe static MessageBase* AssignStdHe(MessageBase* message, MessageBase* source)
+	{
+		MoveAssignStdHe((std.he*)message, (std.he*)source);
+		return message;
+	}
+
+	internal unsafe static MessageBase* AssignMessageBaseFrom(MessageBase* message, MessageBase* source)
+	{
+		jtz((std.he*)message, (std.he*)source);
+		return message;
+	}
+
+	internal unsafe static MessageBase* AssignStdHeFrom(MessageBase* message, MessageBase* source)
+	{
+		AssignStdHeCopy((std.he*)message, (std.he*)source);
+		return message;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotCalcMessageEqual(CRC_CalcMessage* left, CRC_CalcMessage* right)
+	{
+		return !mub(left, right);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotInspectorEqual(CRC_Inspector* left, CRC_Inspector* right)
+	{
+		return !mus(left, right);
+	}
+
+	internal unsafe static CRC_Steel.net_steel* GetNetSteelBegin(CRC_Steel.net_steel* steel)
+	{
+		mrl((AtlElement*)steel);
+		return steel;
+	}
+
+	internal unsafe static void ReleaseNetSteel(CRC_Steel.net_steel* steel)
+	{
+		mrk((AtlElement*)steel);
+	}
+
+	internal unsafe static void ReleaseStdHx(ListRow* row)
+	{
+		ReleaseStdHx((std.hx*)row);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool InputMatchesPattern(AtlElement* input, AtlElement* pattern)
+	{
+		string text = new string(mrm((WideStringArg*)input));
+		string text2 = new string(mrm((WideStringArg*)pattern));
+		return bdatNet.RegexWrapper.HasMatch(text, text2);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdHiEqual(std.hi* left, std.hi* right)
+	{
+		return !IsHiIteratorEqual(left, right);
+	}
+
+	internal unsafe static std.hi* AdvanceStdHi(std.hi* iterator)
+	{
+		*(long*)iterator += 96L;
+		return iterator;
+	}
+
+	internal unsafe static BAR_SEC* DerefStdHi(std.hi* iterator)
+	{
+		return (BAR_SEC*)(*(long*)iterator);
+	}
+
+	internal unsafe static ulong CountStdHj(std.hj* vector)
+	{
+		return (ulong)((*(long*)kaj((std.nl*)vector) - *(long*)kak((std.nl*)vector)) / 248L);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdCjEqual(std.cj* left, std.cj* right)
+	{
+		return !IsCjIteratorEqual(left, right);
+	}
+
+	internal unsafe static std.cj* AdvanceStdCj(std.cj* iterator)
+	{
+		*(long*)iterator += 72L;
+		return iterator;
+	}
+
+	internal unsafe static MessageBase.MessageBaseMember* DerefStdCj(std.cj* iterator)
+	{
+		return (MessageBase.MessageBaseMember*)(*(long*)iterator);
+	}
+
+	internal unsafe static void ClearStdHe(std.he* vector)
+	{
+		kau((std.no*)vector);
+		kbc(vector, *(long*)pns((std.no*)vector), *(long*)pnr((std.no*)vector));
+		*(long*)pnr((std.no*)vector) = *(long*)pns((std.no*)vector);
+	}
+
+	internal unsafe static std.hk* CopyStdHeFirst(std.he* vector, std.hk* result)
+	{
+		kam(result, *(long*)pnr((std.no*)vector), (std._Container_base0*)kas((std.no*)vector));
+		return result;
+	}
+
+	internal unsafe static std.hk* CopyStdHeLast(std.he* vector, std.hk* result)
+	{
+		kam(result, *(long*)pns((std.no*)vector), (std._Container_base0*)kas((std.no*)vector));
+		return result;
+	}
+
+	internal unsafe static void ReleaseStdHeBuffer(std.he* vector)
+	{
+		kaz(vector);
+	}
+
+	internal unsafe static std.he* AssignStdHeCopy(std.he* target, std.he* source)
+	{
+		if (target != source)
+		{
+			kaz(target);
+			if (MessageNotEqual(pnu((std.no*)target), pnu((std.no*)source)))
+			{
+				kav((std.no*)target, pnu((std.no*)source));
+			}
+			kbh(target, ForwardMessageIterator(source));
+		}
+		return target;
+	}
+
+	internal unsafe static std.he* MoveAssignStdHe(std.he* target, std.he* source)
+	{
+		kax((std.no*)target, (std.nq*)ForwardMessageAllocator(pnu((std.no*)source)));
+		AllocatorTag tag = default(AllocatorTag);
+		kbh(target, ForwardMessageIterator(source), tag);
+		return target;
+	}
+
+	internal unsafe static void ClearStdHl(std.hl* vector)
+	{
+		kbn((std.nr*)vector);
+		kbr(vector, *(long*)pny((std.nr*)vector), *(long*)pnx((std.nr*)vector));
+		*(long*)pnx((std.nr*)vector) = *(long*)pny((std.nr*)vector);
+	}
+
+	internal unsafe static ulong CountStdHl(std.hl* vector)
+	{
+		return (ulong)((*(long*)kbk((std.nr*)vector) - *(long*)kbl((std.nr*)vector)) / 56L);
+	}
+
+	internal unsafe static CRC_CF_SoilParam* GetSoilParamAt(MenuEntry* entry, ulong index)
+	{
+		return GetSoilParamAt((std.hl*)entry, index);
+	}
+
+	internal unsafe static void ClearStdHn(std.hn* vector)
+	{
+		kbx((std.nu*)vector);
+		kcb(vector, *(long*)poc((std.nu*)vector), *(long*)pob((std.nu*)vector));
+		*(long*)pob((std.nu*)vector) = *(long*)poc((std.nu*)vector);
+	}
+
+	internal unsafe static NSoilDB.SSoilLayer* GetSoilLayerAt(std.hn* vector, ulong position)
+	{
+		return (NSoilDB.SSoilLayer*)(*(long*)poc((std.nu*)vector) + (long)(position * 272UL));
+	}
+
+	internal unsafe static ulong CountStdHn(std.hn* vector)
+	{
+		return (ulong)((*(long*)kbu((std.nu*)vector) - *(long*)GetSoilLayerBegin((std.nu*)vector)) / 272L);
+	}
+
+	internal unsafe static int ReadIntValue(hv* value)
+	{
+		return *(int*)value;
+	}
+
+	internal unsafe static void ReleaseIntValue(hv* value)
+	{
+	}
+
+	internal unsafe static double ReadDoubleValue(hw* value)
+	{
+		return *(double*)value;
+	}
+
+	internal unsafe static void ReleaseDoubleValue(hw* value)
+	{
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdDiEqual(std.di* left, std.di* right)
+	{
+		return !IsDiIteratorEqual(left, right);
+	}
+
+	internal unsafe static std.di* AdvanceStdDi(std.di* iterator)
+	{
+		*(long*)iterator += 24L;
+		return iterator;
+	}
+
+	internal unsafe static BM_PTD_ZONE* DerefStdDi(std.di* iterator)
+	{
+		return (BM_PTD_ZONE*)(*(long*)iterator);
+	}
+
+	internal unsafe static std.di* CopyStdDiFirst(std.hx* vector, std.di* result)
+	{
+		InitDiIterator(result, (BM_PTD_ZONE*)(*(long*)kcf((std.oo*)vector)), (std._Container_base0*)kch((std.oo*)vector));
+		return result;
+	}
+
+	internal unsafe static std.di* CopyStdDiLast(std.hx* vector, std.di* result)
+	{
+		InitDiIterator(result, (BM_PTD_ZONE*)(*(long*)kcg((std.oo*)vector)), (std._Container_base0*)kch((std.oo*)vector));
+		return result;
+	}
+
+	internal unsafe static void ReleaseStdHx(std.hx* vector)
+	{
+		ClearZoneStorage(vector);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdHyEqual(std.hy* left, std.hy* right)
+	{
+		return !IsHyIteratorEqual(left, right);
+	}
+
+	internal unsafe static std.hz* AssignStdHz(std.hz* iterator)
+	{
+		AdvanceHyIterator((std.hy*)iterator);
+		return iterator;
+	}
+
+	internal unsafe static ListRow* GetStdHyPointer(std.hz* iterator)
+	{
+		return kcn((std.hy*)iterator);
+	}
+
+	internal unsafe static void ClearStdIa(std.ia* vector)
+	{
+		kcs((std.oq*)vector);
+		kct(vector, *(long*)kcq((std.oq*)vector), *(long*)kcp((std.oq*)vector));
+		*(long*)kcp((std.oq*)vector) = *(long*)kcq((std.oq*)vector);
+	}
+
+	internal unsafe static std.hz* CopyStdIaFirst(std.ia* vector, std.hz* result)
+	{
+		kco(result, *(long*)kcp((std.oq*)vector), (std._Container_base0*)kcr((std.oq*)vector));
+		return result;
+	}
+
+	internal unsafe static std.hz* CopyStdIaLast(std.ia* vector, std.hz* result)
+	{
+		kco(result, *(long*)kcq((std.oq*)vector), (std._Container_base0*)kcr((std.oq*)vector));
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdIbEqual(std.ib* left, std.ib* right)
+	{
+		return !IsIbIteratorEqual(left, right);
+	}
+
+	internal unsafe static std.ic* AssignStdIc(std.ic* iterator)
+	{
+		AdvanceIbIterator((std.ib*)iterator);
+		return iterator;
+	}
+
+	internal unsafe static Ribbon* GetStdIbPointer(std.ic* iterator)
+	{
+		return kcx((std.ib*)iterator);
+	}
+
+	internal unsafe static void ClearStdIe(std.ie* vector)
+	{
+		kdc((std.ou*)vector);
+		kdd(vector, *(long*)kda((std.ou*)vector), *(long*)kcz((std.ou*)vector));
+		*(long*)kcz((std.ou*)vector) = *(long*)kda((std.ou*)vector);
+	}
+
+	internal unsafe static std.ic* CopyStdIeFirst(std.ie* vector, std.ic* result)
+	{
+		kcy(result, *(long*)kcz((std.ou*)vector), (std._Container_base0*)kdb((std.ou*)vector));
+		return result;
+	}
+
+	internal unsafe static std.ic* CopyStdIeLast(std.ie* vector, std.ic* result)
+	{
+		kcy(result, *(long*)kda((std.ou*)vector), (std._Container_base0*)kdb((std.ou*)vector));
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdIgEqual(std.ig* left, std.ig* right)
+	{
+		return !IsIgIteratorEqual(left, right);
+	}
+
+	internal unsafe static std.ih* AssignStdIh(std.ih* iterator)
+	{
+		AdvanceIgIterator((std.ig*)iterator);
+		return iterator;
+	}
+
+	internal unsafe static CRC_BM_LongBarCol* GetLongBarColumn(std.ih* iterator)
+	{
+		return kdh((std.ig*)iterator);
+	}
+
+	internal unsafe static void ClearStdIi(std.ii* vector)
+	{
+		kdm((std.ox*)vector);
+		kdn(vector, *(long*)kdk((std.ox*)vector), *(long*)kdj((std.ox*)vector));
+		*(long*)kdj((std.ox*)vector) = *(long*)kdk((std.ox*)vector);
+	}
+
+	internal unsafe static std.ih* CopyStdIiFirst(std.ii* vector, std.ih* result)
+	{
+		kdi(result, *(long*)kdj((std.ox*)vector), (std._Container_base0*)kdl((std.ox*)vector));
+		return result;
+	}
+
+	internal unsafe static std.ih* CopyStdIiLast(std.ii* vector, std.ih* result)
+	{
+		kdi(result, *(long*)kdk((std.ox*)vector), (std._Container_base0*)kdl((std.ox*)vector));
+		return result;
+	}
+
+	internal unsafe static void AddLongBarColumn(TextRun* vector, CRC_BM_LongBarCol* element)
+	{
+		kdo((std.ii*)vector, element);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdIkEqual(std.ik* left, std.ik* right)
+	{
+		return !IsIkIteratorEqual(left, right);
+	}
+
+	internal unsafe static std.il* AssignStdIl(std.il* iterator)
+	{
+		AdvanceIkIterator((std.ik*)iterator);
+		return iterator;
+	}
+
+	internal unsafe static CRC_BM_LongBarDiam* GetLongBarDiam(std.il* iterator)
+	{
+		return kdr((std.ik*)iterator);
+	}
+
+	internal unsafe static void ClearStdIm(std.im* vector)
+	{
+		kdw((std.oz*)vector);
+		kdx(vector, *(long*)kdu((std.oz*)vector), *(long*)kdt((std.oz*)vector));
+		*(long*)kdt((std.oz*)vector) = *(long*)kdu((std.oz*)vector);
+	}
+
+	internal unsafe static std.il* CopyStdImFirst(std.im* vector, std.il* result)
+	{
+		kds(result, *(long*)kdt((std.oz*)vector), (std._Container_base0*)kdv((std.oz*)vector));
+		return result;
+	}
+
+	internal unsafe static std.il* CopyStdImLast(std.im* vector, std.il* result)
+	{
+		kds(result, *(long*)kdu((std.oz*)vector), (std._Container_base0*)kdv((std.oz*)vector));
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdIoEqual(std.io* left, std.io* right)
+	{
+		return !IsIoIteratorEqual(left, right);
+	}
+
+	internal unsafe static std.ip* AssignStdIp(std.ip* iterator)
+	{
+		AdvanceIoIterator((std.io*)iterator);
+		return iterator;
+	}
+
+	internal unsafe static CRC_BM_LongBarLayer* GetLongBarLayer(std.ip* iterator)
+	{
+		return keb((std.io*)iterator);
+	}
+
+	internal unsafe static void ClearStdIq(std.iq* vector)
+	{
+		keg((std.pb*)vector);
+		keh(vector, *(long*)kee((std.pb*)vector), *(long*)ked((std.pb*)vector));
+		*(long*)ked((std.pb*)vector) = *(long*)kee((std.pb*)vector);
+	}
+
+	internal unsafe static std.ip* CopyStdIqFirst(std.iq* vector, std.ip* result)
+	{
+		kec(result, *(long*)ked((std.pb*)vector), (std._Container_base0*)kef((std.pb*)vector));
+		return result;
+	}
+
+	internal unsafe static std.ip* CopyStdIqLast(std.iq* vector, std.ip* result)
+	{
+		kec(result, *(long*)kee((std.pb*)vector), (std._Container_base0*)kef((std.pb*)vector));
+		return result;
+	}
+
+	internal unsafe static void AddLongBarLayer(IconSlot* vector, CRC_BM_LongBarLayer* element)
+	{
+		kei((std.iq*)vector, element);
+	}
+
+	internal unsafe static void AddLongBarDiam(TabStop* vector, CRC_BM_LongBarDiam* element)
+	{
+		kdy((std.im*)vector, element);
+	}
+
+	internal unsafe static void AddHfElement(ComboItem* vector, ListRow* element)
+	{
+		kcu((OutlineNode*)vector, element);
+	}
+
+	internal unsafe static void AddPtdZone(ListRow* vector, BM_PTD_ZONE* element)
+	{
+		kcj((std.hx*)vector, element);
+	}
+
+	internal unsafe static ListRow* ReleaseHf(ListRow* vector)
+	{
+		kck((std.hx*)vector);
+		return vector;
+	}
+
+	internal unsafe static void AddGrElement(ButtonGlyph* vector, Ribbon* element)
+	{
+		kde((OutlineRow*)vector, element);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdIuEqual(std.iu* left, std.iu* right)
+	{
+		return !IsIuIteratorEqual(left, right);
+	}
+
+	internal unsafe static NetRecordVector* AssignStdIv(NetRecordVector* iterator)
+	{
+		AdvanceIuIterator((std.iu*)iterator);
+		return iterator;
+	}
+
+	internal unsafe static CRC_NetBaseRecord* GetNetBaseRecord(NetRecordVector* iterator)
+	{
+		return GetNetBaseRecord((std.iu*)iterator);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdIwEqual(ObjectIterator* left, ObjectIterator* right)
+	{
+		return !IteratorEquals(left, right);
+	}
+
+	internal unsafe static ObjectVectorHandle* AssignStdIx(ObjectVectorHandle* iterator)
+	{
+		AdvanceIterator((ObjectIterator*)iterator);
+		return iterator;
+	}
+
+	internal unsafe static CRC_Steel.net_steel* GetNetSteel(ObjectVectorHandle* iterator)
+	{
+		return ReadIteratorTarget((ObjectIterator*)iterator);
+	}
+
+	internal unsafe static void ClearStdIy(SteelRange* vector)
+	{
+		ReleaseSteelVectorBase((SteelVectorBase*)vector);
+		DeallocateSteelRange(vector, (CRC_Steel.net_steel*)(*(long*)GetSteelElementsPointer((SteelVectorBase*)vector)), (CRC_Steel.net_steel*)(*(long*)kfa((SteelVectorBase*)vector)));
+		*(long*)kfa((SteelVectorBase*)vector) = *(long*)GetSteelElementsPointer((SteelVectorBase*)vector);
+	}
+
+	internal unsafe static ObjectVectorHandle* CopyStdIyFirst(SteelRange* vector, ObjectVectorHandle* result)
+	{
+		ConstructSteelVector(result, (CRC_Steel.net_steel*)(*(long*)kfa((SteelVectorBase*)vector)), (std._Container_base0*)GetSteelVectorProxy((SteelVectorBase*)vector));
+		return result;
+	}
+
+	internal unsafe static ObjectVectorHandle* CopyStdIyLast(SteelRange* vector, ObjectVectorHandle* result)
+	{
+		ConstructSteelVector(result, (CRC_Steel.net_steel*)(*(long*)GetSteelElementsPointer((SteelVectorBase*)vector)), (std._Container_base0*)GetSteelVectorProxy((SteelVectorBase*)vector));
+		return result;
+	}
+
+	internal unsafe static void AddNetSteel(SplitPane* vector, CRC_Steel.net_steel* element)
+	{
+		kff((SteelRange*)vector, element);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNotStdJaEqual(ObjectIteratorWrapper* left, ObjectIteratorWrapper* right)
+	{
+		return !DiameterIteratorEquals(left, right);
+	}
+
+	internal unsafe static ObjectIteratorWrapper* AdvanceStdJa(ObjectIteratorWrapper* iterator)
+	{
+		*(long*)iterator += 40L;
+		return iterator;
+	}
+
+	internal unsafe static CRC_Steel.CDiam* DerefSteelDiam(ObjectIteratorWrapper* iterator)
+	{
+		return (CRC_Steel.CDiam*)(*(long*)iterator);
+	}
+
+	internal unsafe static void ClearStdJb(DiameterVector* vector)
+	{
+		ReleaseDiameterVectorBase((DiameterVectorBase*)vector);
+		DeallocateDiameterRange(vector, (CRC_Steel.CDiam*)(*(long*)GetDiameterBeginPointer((DiameterVectorBase*)vector)), (CRC_Steel.CDiam*)(*(long*)ppf((DiameterVectorBase*)vector)));
+		*(long*)ppf((DiameterVectorBase*)vector) = *(long*)GetDiameterBeginPointer((DiameterVectorBase*)vector);
+	}
+
+	internal unsafe static ObjectIteratorWrapper* CopyStdJbFirst(DiameterVector* vector, ObjectIteratorWrapper* result)
+	{
+		ConstructDiameterIterator(result, (CRC_Steel.CDiam*)(*(long*)kfj((DiameterVectorBase*)vector)), (std._Container_base0*)GetDiameterVectorData((DiameterVectorBase*)vector));
+		return result;
+	}
+
+	internal unsafe static ObjectIteratorWrapper* CopyStdJbLast(DiameterVector* vector, ObjectIteratorWrapper* result)
+	{
+		ConstructDiameterIterator(result, (CRC_Steel.CDiam*)(*(long*)GetDiameterElementsPointer((DiameterVectorBase*)vector)), (std._Container_base0*)GetDiameterVectorData((DiameterVectorBase*)vector));
+		return result;
+	}
+
+	internal unsafe static void ReleaseStdJb(DiameterVector* vector)
+	{
+		ClearDiameterVector(vector);
+	}
+
+	internal unsafe static ScrollBar* ReleaseGz(ScrollBar* vector)
+	{
+		kft((DiameterVector*)vector);
+		return vector;
+	}
+
+	internal unsafe static void ClearStdGy(NetBaseRecordVector* vector)
+	{
+		ket((NetBaseRecordVectorBase*)vector);
+		DeallocateNetBaseRecordRange(vector, (CRC_NetBaseRecord*)(*(long*)poy((NetBaseRecordVectorBase*)vector)), (CRC_NetBaseRecord*)(*(long*)pox((NetBaseRecordVectorBase*)vector)));
+		*(long*)pox((NetBaseRecordVectorBase*)vector) = *(long*)poy((NetBaseRecordVectorBase*)vector);
+	}
+
+	internal unsafe static NetRecordVector* CopyStdGyFirst(NetBaseRecordVector* vector, NetRecordVector* result)
+	{
+		kem(result, *(long*)pox((NetBaseRecordVectorBase*)vector), (std._Container_base0*)ker((NetBaseRecordVectorBase*)vector));
+		return result;
+	}
+}

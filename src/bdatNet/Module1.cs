@@ -1,0 +1,1113 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+internal partial class Module1
+{
+	[global::System.Runtime.InteropServices.DllImport(@"", EntryPoint = @"", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[global::System.Security.SuppressUnmanagedCodeSecurity]
+internal static unsafe extern std.qo* mrn(std.qq* p0);
+
+	[global::System.Runtime.InteropServices.DllImport(@"", EntryPoint = @"", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[global::System.Security.SuppressUnmanagedCodeSecurity]
+internal static unsafe extern std.oj* mru(std.ol* p0);
+
+	internal static unsafe void ReleaseBlock(std.sg* b, ListRow* _Ptr, ulong _Count)
+	{
+		ReleaseHeaderBlock((std.wg*) b, _Ptr, _Count);
+	}
+
+	internal static unsafe ListRow* AcquireBlock(std.sg* b, ulong _Count)
+	{
+		var _t = AcquireHeaderBlock((std.wg*) b, _Count);
+		return _t;
+	}
+
+	internal static unsafe std.os* GetFirstSlot(std.oq* b)
+	{
+		var _t = AsBlockEndPointer((std.sf*) b);
+		return _t;
+	}
+
+	internal static unsafe std.sg* GetSlotEnd(std.oq* b)
+	{
+		var _Des = AsBlockPointer((std.sf*) b);
+		return _Des;
+	}
+
+	internal static unsafe ulong CountSlots(std.ia* b)
+	{
+		var _t = (ulong) ((*(long*) psl((std.oq*) b) - *(long*) GetBeginPointerOq((std.oq*) b)) / (long) 24L);
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxCount(std.sj* b, std._Nil _Unused)
+	{
+		var _t = GetMaxGrCount((std.wi*) b);
+		return _t;
+	}
+
+	internal static unsafe void ReleaseBlockOfGr(std.sj* b, Ribbon* _Ptr, ulong _Count)
+	{
+		ReleaseGrBlock((std.wi*) b, _Ptr, _Count);
+	}
+
+	internal static unsafe Ribbon* AcquireBlockOfGr(std.sj* b, ulong _Count)
+	{
+		var _t = AcquireGrBlock((std.wi*) b, _Count);
+		return _t;
+	}
+
+	internal static unsafe std.ov* GetFirstNode(std.ou* b)
+	{
+		var _t = AsNodeEndPointer((std.si*) b);
+		return _t;
+	}
+
+	internal static unsafe std.sj* GetNodeEnd(std.ou* b)
+	{
+		var _Des = AsNodePointer((std.si*) b);
+		return _Des;
+	}
+
+	internal static unsafe ulong CountNodes(std.ie* b)
+	{
+		var _t = (ulong) ((*(long*) psn((std.ou*) b) - *(long*) GetBeginPointerOu((std.ou*) b)) / (long) 24L);
+		return _t;
+	}
+
+	internal static unsafe std.oy* AsHeaderPointer(std.sl* b)
+	{
+		var _Des = (std.oy*) b;
+		return _Des;
+	}
+
+	internal static unsafe std.sm* AsFooterPointer(std.sl* b)
+	{
+		var _Des = (std.sm*) b;
+		return _Des;
+	}
+
+	internal static unsafe ulong GetMaxBarCount(std.vw* _Al)
+	{
+		var _t = GetMaxColumnCount(_Al);
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarCol* AcquireColumnBars(std.vw* b, ulong _Count)
+	{
+		var _t = liz(_Count, (ulong) 0L, true);
+		return _t;
+	}
+
+	internal static unsafe void ReleaseColumnBars(std.vw* b, CRC_BM_LongBarCol* _Ptr, ulong _Count)
+	{
+		lja(_Ptr, _Count);
+	}
+
+	internal static unsafe std.pa* AsBarPointer(std.so* b)
+	{
+		var _t = (std.pa*) b;
+		return _t;
+	}
+
+	internal static unsafe std.sp* AsBarEndPointer(std.so* b)
+	{
+		var _Des = (std.sp*) b;
+		return _Des;
+	}
+
+	internal static unsafe ulong GetMaxDiamBarCount(std.vy* _Al)
+	{
+		var _t = GetMaxDiamCount(_Al);
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarDiam* AcquireDiamBars(std.vy* b, ulong _Count)
+	{
+		var _t = ljb(_Count, (ulong) 0L, true);
+		return _t;
+	}
+
+	internal static unsafe void ReleaseDiamBars(std.vy* b, CRC_BM_LongBarDiam* _Ptr, ulong _Count)
+	{
+		ljc(_Ptr, _Count);
+	}
+
+	internal static unsafe std.pc* AsLayerPointer(std.sr* b)
+	{
+		var _t = (std.pc*) b;
+		return _t;
+	}
+
+	internal static unsafe std.ss* AsLayerEndPointer(std.sr* b)
+	{
+		var _Des = (std.ss*) b;
+		return _Des;
+	}
+
+	internal static unsafe ulong GetMaxLayerBarCount(std.wa* _Al)
+	{
+		var _t = GetMaxLayerCount(_Al);
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarLayer* AcquireLayerBars(std.wa* b, ulong _Count)
+	{
+		var _t = ljd(_Count, (ulong) 0L, true);
+		return _t;
+	}
+
+	internal static unsafe void ReleaseLayerBars(std.wa* b, CRC_BM_LongBarLayer* _Ptr, ulong _Count)
+	{
+		lje(_Ptr, _Count);
+	}
+
+	internal static unsafe std.SteelVectorData* AsSteelPointer(std.SteelVectorProxy* b)
+	{
+		var _t = (std.SteelVectorData*) b;
+		return _t;
+	}
+
+	internal static unsafe std.sx* AsSteelEndPointer(std.SteelVectorProxy* b)
+	{
+		var _Des = (std.sx*) b;
+		return _Des;
+	}
+
+	internal static unsafe ulong GetMaxSteelCount(std.wc* _Al)
+	{
+		var _t = GetMaxSteelItemCount(_Al);
+		return _t;
+	}
+
+	internal static unsafe CRC_Steel.net_steel* AcquireSteelBars(std.wc* b, ulong _Count)
+	{
+		var _t = ljf(_Count, (ulong) 0L, true);
+		return _t;
+	}
+
+	internal static unsafe void ReleaseSteelBars(std.wc* b, CRC_Steel.net_steel* _Ptr, ulong _Count)
+	{
+		ljg(_Ptr, _Count);
+	}
+
+	internal static unsafe ulong GetMaxCDiamCount(std.ta* b)
+	{
+		var _t = 461168601842738790ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxRecordCount(std.tb* b)
+	{
+		var _t = 164703072086692425ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxByteCount(std.IntAllocatorProxy* b)
+	{
+		var _t = 4611686018427387903ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxPointerCount(std.DataClientAllocatorProxy* b)
+	{
+		var _t = 2305843009213693951ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxStructCount(std.AllocatorBase* b)
+	{
+		var _t = 2305843009213693951ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxDoubleCount(std.DoubleAllocatorSelf* b)
+	{
+		var _t = 2305843009213693951ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxNodeCount(std.uy* b)
+	{
+		var _t = 4611686018427387903ul;
+		return _t;
+	}
+
+	[global::System.Runtime.CompilerServices.SpecialName]
+	internal static unsafe std.uy* SetNodeSelf(std.uy* b, std.uy* _Other)
+	{
+		var _t = b;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxCharCount(std.qz* _Al)
+	{
+		var _t = GetMaxSizeCount(_Al);
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxSByteCount(std.NarrowStringAllocator* _Al)
+	{
+		var _t = GetMaxUnsignedCount(_Al);
+		return _t;
+	}
+
+	internal static unsafe char* AcquireCharBuffer(std.qz* b, ulong _Count)
+	{
+		var _t = ljh(_Count, (ulong) 0L, true);
+		return _t;
+	}
+
+	internal static unsafe sbyte* AcquireSByteBuffer(std.NarrowStringAllocator* b, ulong _Count)
+	{
+		var _t = lji(_Count, (ulong) 0L, true);
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxBlockCount(std.se* b)
+	{
+		var _t = 768614336404564650ul;
+		return _t;
+	}
+
+	internal static unsafe std.os* AsBlockEndPointer(std.sf* b)
+	{
+		var _Des = (std.os*) b;
+		return _Des;
+	}
+
+	internal static unsafe std.sg* AsBlockPointer(std.sf* b)
+	{
+		var _Des = (std.sg*) b;
+		return _Des;
+	}
+
+	internal static unsafe ulong GetMaxHeaderCount(std.wg* _Al)
+	{
+		var _t = GetMaxHeaderSize(_Al);
+		return _t;
+	}
+
+	internal static unsafe ListRow* AcquireHeaderBlock(std.wg* b, ulong _Count)
+	{
+		var _t = ljj(_Count, (ulong) 0L, true);
+		return _t;
+	}
+
+	internal static unsafe void ReleaseHeaderBlock(std.wg* b, ListRow* _Ptr, ulong _Count)
+	{
+		ljk(_Ptr, _Count);
+	}
+
+	internal static unsafe std.ov* AsNodeEndPointer(std.si* b)
+	{
+		var _t = (std.ov*) b;
+		return _t;
+	}
+
+	internal static unsafe std.sj* AsNodePointer(std.si* b)
+	{
+		var _Des = (std.sj*) b;
+		return _Des;
+	}
+
+	internal static unsafe ulong GetMaxGrCount(std.wi* _Al)
+	{
+		var _t = GetMaxGrSize(_Al);
+		return _t;
+	}
+
+	internal static unsafe Ribbon* AcquireGrBlock(std.wi* b, ulong _Count)
+	{
+		var _t = ljl(_Count, (ulong) 0L, true);
+		return _t;
+	}
+
+	internal static unsafe void ReleaseGrBlock(std.wi* b, Ribbon* _Ptr, ulong _Count)
+	{
+		ljm(_Ptr, _Count);
+	}
+
+	internal static unsafe ulong GetMaxColumnCount(std.vw* b)
+	{
+		var _t = 768614336404564650ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxDiamCount(std.vy* b)
+	{
+		var _t = 768614336404564650ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxLayerCount(std.wa* b)
+	{
+		var _t = 1152921504606846975ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxSteelItemCount(std.wc* b)
+	{
+		var _t = 768614336404564650ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxSizeCount(std.qz* b)
+	{
+		var _t = 9223372036854775807ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxUnsignedCount(std.NarrowStringAllocator* b)
+	{
+		var _t = (ulong) (ulong.MaxValue);
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxHeaderSize(std.wg* b)
+	{
+		var _t = 768614336404564650ul;
+		return _t;
+	}
+
+	internal static unsafe ulong GetMaxGrSize(std.wi* b)
+	{
+		var _t = 768614336404564650ul;
+		return _t;
+	}
+
+	internal static unsafe int TryAddUnsignedLong(ulong* ptResult, ulong tLeft, ulong tRight)
+	{
+		int _t;
+		if ((ulong) (ulong.MaxValue) - tLeft < tRight)
+		{
+			_t = HRESULT_FROM_WIN32(534u);
+		}
+		else
+		{
+			*(long*) ptResult = (long) (tLeft + tRight);
+			_t = 0;
+		}
+		return _t;
+	}
+
+	internal static unsafe ATL.wj* SetCategoryName(ATL.wj* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.wl* SetCategoryNameWl(ATL.wl* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.wn* SetCategoryNameWn(ATL.wn* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.wp* SetCategoryNameWp(ATL.wp* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.wr* SetCategoryNameWr(ATL.wr* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.wt* SetCategoryNameWt(ATL.wt* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.wv* SetCategoryNameWv(ATL.wv* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.wx* SetCategoryNameWx(ATL.wx* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.wz* SetCategoryNameWz(ATL.wz* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xb* SetCategoryNameXb(ATL.xb* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xd* SetCategoryNameXd(ATL.xd* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xf* SetCategoryNameXf(ATL.xf* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xh* SetCategoryNameXh(ATL.xh* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xj* SetCategoryNameXj(ATL.xj* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xl* SetCategoryNameXl(ATL.xl* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xn* SetCategoryNameXn(ATL.xn* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xp* SetCategoryNameXp(ATL.xp* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xr* SetCategoryNameXr(ATL.xr* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xt* SetCategoryNameXt(ATL.xt* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xv* SetCategoryNameXv(ATL.xv* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xx* SetCategoryNameXx(ATL.xx* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.xz* SetCategoryNameXz(ATL.xz* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe ATL.yb* SetCategoryNameYb(ATL.yb* b, char* pszCategoryName)
+	{
+		return b;
+	}
+
+	internal static unsafe int TryMultiplyUnsignedLong(ulong* ptResult, ulong tLeft, ulong tRight)
+	{
+		int _t;
+		if (tLeft == 0ul)
+		{
+			*(long*) ptResult = 0L;
+			_t = 0;
+		}
+		else if ((ulong) (ulong.MaxValue) / tLeft < tRight)
+		{
+			_t = HRESULT_FROM_WIN32(534u);
+		}
+		else
+		{
+			*(long*) ptResult = (long) (tLeft * tRight);
+			_t = 0;
+		}
+		return _t;
+	}
+
+	internal static unsafe int TryAddInt(int* ptResult, int tLeft, int tRight)
+	{
+		int _t;
+		if ((int) (int.MaxValue) - tLeft < tRight)
+		{
+			_t = HRESULT_FROM_WIN32(534u);
+		}
+		else
+		{
+			*ptResult = tLeft + tRight;
+			_t = 0;
+		}
+		return _t;
+	}
+
+	internal static unsafe void ResetAtlObject(ATL.mv* b)
+	{
+		jzt(b);
+	}
+
+	internal static int AlignUp(int n, uint nAlign)
+	{
+		var _t = n + ((int) nAlign - 1) & ~((int) nAlign - 1);
+		return _t;
+	}
+
+	internal static unsafe int TryAddUnsignedInt(uint* ptResult, uint tLeft, uint tRight)
+	{
+		int _t;
+		if ((uint) (uint.MaxValue) - tLeft < tRight)
+		{
+			_t = HRESULT_FROM_WIN32(534u);
+		}
+		else
+		{
+			*(int*) ptResult = (int) (tLeft + tRight);
+			_t = 0;
+		}
+		return _t;
+	}
+
+	internal static unsafe void ResetObject(LookupCursor* b)
+	{
+		ksu(b);
+	}
+
+	internal static unsafe double* MaxDoublePointer(double* _Left, double* _Right)
+	{
+		double* _t_0;
+		if (*_Left < *_Right) _t_0 = _Right;
+		else _t_0 = _Left;
+		var _t = _t_0;
+		return _t;
+	}
+
+	internal static unsafe MessageBase.MessageBaseMember* AllocateMessageMember(MessageBase.MessageBaseMember* _Val)
+	{
+		MessageBase.MessageBaseMember* _t; std.dg _t_0 = default;
+		_t = ForwardMessageMemberTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructMessageMember(std.nm* b, MessageBase.MessageBaseMember* _Ptr, MessageBase.MessageBaseMember* _Newoff)
+	{
+		InsertMessageMember((std.nq*) b, _Ptr, ForwardMessageMember(_Newoff));
+	}
+
+	internal static unsafe void DestroyMessageMember(std.nm* b, MessageBase.MessageBaseMember* _Ptr, MessageBase.MessageBaseMember* _Newoff)
+	{
+		InsertMessageMemberAlt((std.nq*) b, _Ptr, ForwardMessageMemberAlt(_Newoff));
+	}
+
+	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool MessageNotEqual(std.nm* _Left, std.nm* _Right)
+	{
+		int _t_0;
+		if (!IsEqualMessageMember(_Left, _Right)) _t_0 = 1;
+		else _t_0 = 0;
+		var _t = _t_0 != 0;
+		return _t;
+	}
+
+	internal static unsafe MessageBase.MessageBaseMember* CopyMessageMembers(MessageBase.MessageBaseMember* _First, MessageBase.MessageBaseMember* _Last, MessageBase.MessageBaseMember* _Dest)
+	{
+		MessageBase.MessageBaseMember* _t; std._Nonscalar_ptr_iterator_tag _Ignored = MakeMessageMemberTag(_First, _Dest);
+		_t = lcl(_First, _Last, _Dest, _Ignored);
+		return _t;
+	}
+
+	internal static unsafe MessageBase.MessageBaseMember* CopyMessageMembersTo(std.he* b, MessageBase.MessageBaseMember* _First, MessageBase.MessageBaseMember* _Last, MessageBase.MessageBaseMember* _Ptr)
+	{
+		var _t = lkm(_First, _Last, _Ptr, pnu((std.no*) b));
+		return _t;
+	}
+
+	internal static unsafe std.he* ForwardMessageIterator(std.he* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe std.nm* ForwardMessageAllocator(std.nm* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe MessageBase.MessageBaseMember* CopyMessageRange(std.he* b, std.cj _First, std.cj _Last, MessageBase.MessageBaseMember* _Ptr)
+	{
+		var _t = lkn(_First, _Last, _Ptr, pnu((std.no*) b));
+		return _t;
+	}
+
+	internal static unsafe ATL.AtlElement* ForwardAtlItem(ATL.AtlElement* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe double* ForwardDouble(double* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_CF_SoilParam* AllocateSoilParam(CRC_CF_SoilParam* _Val)
+	{
+		CRC_CF_SoilParam* _t; std.dg _t_0 = default;
+		_t = ForwardSoilParamTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructSoilParam(std.ns* b, CRC_CF_SoilParam* _Ptr, CRC_CF_SoilParam* _Newoff)
+	{
+		InsertSoilParam((std.vf*) b, _Ptr, ForwardSoilParam(_Newoff));
+	}
+
+	internal static unsafe void DestroySoilParam(std.ns* b, CRC_CF_SoilParam* _Ptr, CRC_CF_SoilParam* _Newoff)
+	{
+		InsertSoilParamAlt((std.vf*) b, _Ptr, ForwardSoilParamAlt(_Newoff));
+	}
+
+	internal static unsafe NSoilDB.SSoilLayer* AllocateSoilLayer(NSoilDB.SSoilLayer* _Val)
+	{
+		NSoilDB.SSoilLayer* _t; std.dg _t_0 = default;
+		_t = ForwardSoilLayerTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructSoilLayer(std.nv* b, NSoilDB.SSoilLayer* _Ptr, NSoilDB.SSoilLayer* _Newoff)
+	{
+		InsertSoilLayer((std.um*) b, _Ptr, ForwardSoilLayer2(_Newoff));
+	}
+
+	internal static unsafe void DestroySoilLayer(std.nv* b, NSoilDB.SSoilLayer* _Ptr, NSoilDB.SSoilLayer* _Newoff)
+	{
+		InsertSoilLayerAlt((std.um*) b, _Ptr, ForwardSoilLayerAlt(_Newoff));
+	}
+
+	internal static unsafe NSoilDB.SSoilLayer* AllocateSoilLayerCopy(NSoilDB.SSoilLayer* _Val)
+	{
+		NSoilDB.SSoilLayer* _t; std.dg _t_0 = default;
+		_t = ForwardSoilLayerCopy(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe NSoilDB.SSoilLayer* ForwardSoilLayer(NSoilDB.SSoilLayer* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe void ConstructSoilLayerFrom(std.nv* b, NSoilDB.SSoilLayer* _Ptr, NSoilDB.SSoilLayer* _Newoff)
+	{
+		InsertSoilLayerFromCopy((std.um*) b, _Ptr, ForwardSoilLayer(_Newoff));
+	}
+
+	internal static unsafe CRC_SecBar* CopySecBars(std.hu* b, std.cl _First, std.cl _Last, CRC_SecBar* _Ptr)
+	{
+		var _t = lla(_First, _Last, _Ptr, mru((std.ol*) b));
+		return _t;
+	}
+
+	internal static unsafe CRC_Steel.CDiam* AllocateCDiam(CRC_Steel.CDiam* _Val)
+	{
+		CRC_Steel.CDiam* _t; std.dg _t_0 = default;
+		_t = ForwardDiamTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe CRC_Steel.CDiam* ForwardCDiam(CRC_Steel.CDiam* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe void ConstructCDiam(std.DiameterAllocator* b, CRC_Steel.CDiam* _Ptr, CRC_Steel.CDiam* _Newoff)
+	{
+		InsertDiam((std.ta*) b, _Ptr, ForwardCDiam(_Newoff));
+	}
+
+	internal static unsafe CRC_NetBaseRecord* AllocateNetBaseRecord(CRC_NetBaseRecord* _Val)
+	{
+		CRC_NetBaseRecord* _t; std.dg _t_0 = default;
+		_t = ForwardNetRecordTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructNetBaseRecord(std.pd* b, CRC_NetBaseRecord* _Ptr, CRC_NetBaseRecord* _Newoff)
+	{
+		InsertNetRecord((std.tb*) b, _Ptr, ForwardNetRecord(_Newoff));
+	}
+
+	internal static unsafe void DestroyNetBaseRecord(std.pd* b, CRC_NetBaseRecord* _Ptr, CRC_NetBaseRecord* _Newoff)
+	{
+		InsertNetRecordAlt((std.tb*) b, _Ptr, ForwardNetRecordAlt(_Newoff));
+	}
+
+	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool NetBaseRecordNotEqual(std.pd* _Left, std.pd* _Right)
+	{
+		int _t_0;
+		if (!IsEqualNetRecord(_Left, _Right)) _t_0 = 1;
+		else _t_0 = 0;
+		var _t = _t_0 != 0;
+		return _t;
+	}
+
+	internal static unsafe CRC_NetBaseRecord* CopyNetBaseRecords(CRC_NetBaseRecord* _First, CRC_NetBaseRecord* _Last, CRC_NetBaseRecord* _Dest)
+	{
+		CRC_NetBaseRecord* _t; std._Nonscalar_ptr_iterator_tag _Ignored = MakeNetRecordTag(_First, _Dest);
+		_t = ldj(_First, _Last, _Dest, _Ignored);
+		return _t;
+	}
+
+	internal static unsafe CRC_NetBaseRecord* CopyNetBaseRecordsTo(std.NetBaseRecordVector* b, CRC_NetBaseRecord* _First, CRC_NetBaseRecord* _Last, CRC_NetBaseRecord* _Ptr)
+	{
+		var _t = llk(_First, _Last, _Ptr, ppa((std.NetBaseRecordVectorBase*) b));
+		return _t;
+	}
+
+	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool NodeNotEqual(std.IntAllocator* _Left, std.IntAllocator* _Right)
+	{
+		int _t_0;
+		if (!IsEqualIntPointer(_Left, _Right)) _t_0 = 1;
+		else _t_0 = 0;
+		var _t = _t_0 != 0;
+		return _t;
+	}
+
+	internal static unsafe int* CopyInts(int* _First, int* _Last, int* _Dest)
+	{
+		int* _t; std._Scalar_ptr_iterator_tag _Tag = MakeIntTag(_First, _Dest);
+		_t = ldm(_First, _Last, _Dest, _Tag);
+		return _t;
+	}
+
+	internal static unsafe int* CopyIntsTo(std.IntVector* b, int* _First, int* _Last, int* _Ptr)
+	{
+		var _t = lln(_First, _Last, _Ptr, GetIntAllocatorStorage((std.IntVectorBase*) b));
+		return _t;
+	}
+
+	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool IteratorNotEqual(std.DataClientAllocator* _Left, std.DataClientAllocator* _Right)
+	{
+		int _t_0;
+		if (!IsEqualTnPointer(_Left, _Right)) _t_0 = 1;
+		else _t_0 = 0;
+		var _t = _t_0 != 0;
+		return _t;
+	}
+
+	internal static unsafe CRC_DataClient** CopyDataClients(CRC_DataClient** _First, CRC_DataClient** _Last, CRC_DataClient** _Dest)
+	{
+		CRC_DataClient** _t; std._Scalar_ptr_iterator_tag _Tag = MakeDataClientTag(_First, _Dest);
+		_t = ldp(_First, _Last, _Dest, _Tag);
+		return _t;
+	}
+
+	internal static unsafe CRC_DataClient** CopyDataClientsTo(std.DataClientVector* b, CRC_DataClient** _First, CRC_DataClient** _Last, CRC_DataClient** _Ptr)
+	{
+		var _t = llq(_First, _Last, _Ptr, GetDataClientAllocatorStorage((std.DataClientVectorBase*) b));
+		return _t;
+	}
+
+	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool ItemNotEqual(std.AtlElementAllocator* _Left, std.AtlElementAllocator* _Right)
+	{
+		int _t_0;
+		if (!IsEqualPnPointer(_Left, _Right)) _t_0 = 1;
+		else _t_0 = 0;
+		var _t = _t_0 != 0;
+		return _t;
+	}
+
+	internal static unsafe ATL.AtlElement* CopyAtlItems(ATL.AtlElement* _First, ATL.AtlElement* _Last, ATL.AtlElement* _Dest)
+	{
+		ATL.AtlElement* _t; std._Nonscalar_ptr_iterator_tag _Ignored = MakeAtlTag(_First, _Dest);
+		_t = lds(_First, _Last, _Dest, _Ignored);
+		return _t;
+	}
+
+	internal static unsafe ATL.AtlElement* CopyAtlItemsTo(std.AtlVector* b, ATL.AtlElement* _First, ATL.AtlElement* _Last, ATL.AtlElement* _Ptr)
+	{
+		var _t = llt(_First, _Last, _Ptr, GetAtlAllocatorStorage((std.AtlVectorBase*) b));
+		return _t;
+	}
+
+	internal static unsafe ATL.AtlElement* AllocateAtlItem(ATL.AtlElement* _Val)
+	{
+		ATL.AtlElement* _t; std.dg _t_0 = default;
+		_t = ForwardAtlTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructAtlItem(std.AtlElementAllocator* b, ATL.AtlElement* _Ptr, ATL.AtlElement* _Newoff)
+	{
+		InsertAtl((std.AllocatorBase*) b, _Ptr, ForwardAtlItem(_Newoff));
+	}
+
+	internal static unsafe std.AtlVector* ForwardAtlAllocator(std.AtlVector* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe std.AtlElementAllocator* ForwardItemAllocator(std.AtlElementAllocator* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe ATL.AtlElement* CopyAtlItemRange(std.AtlVector* b, std.AtlIteratorOut _First, std.AtlIteratorOut _Last, ATL.AtlElement* _Ptr)
+	{
+		var _t = llw(_First, _Last, _Ptr, GetAtlAllocatorStorage((std.AtlVectorBase*) b));
+		return _t;
+	}
+
+	internal static unsafe double* AllocateDouble(double* _Val)
+	{
+		double* _t; std.dg _t_0 = default;
+		_t = ForwardDoubleTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructDouble(std.DoubleAllocator* b, double* _Ptr, double* _Newoff)
+	{
+		InsertDouble((std.DoubleAllocatorSelf*) b, _Ptr, ForwardDouble2(_Newoff));
+	}
+
+	internal static unsafe void DestroyDouble(std.DoubleAllocator* b, double* _Ptr, double* _Newoff)
+	{
+		InsertDoubleAlt((std.DoubleAllocatorSelf*) b, _Ptr, ForwardDoubleAlt(_Newoff));
+	}
+
+	internal static unsafe std.DoubleAllocator* ForwardDoubleAllocator(std.DoubleAllocator* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe std.DoubleVector* ForwardDoubleBuffer(std.DoubleVector* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe double* CopyDoubles(std.DoubleVector* b, std.DoubleIterator _First, std.DoubleIterator _Last, double* _Ptr)
+	{
+		var _t = lmd(_First, _Last, _Ptr, GetDoubleAllocatorStorage((std.DoubleVectorBase*) b));
+		return _t;
+	}
+
+	internal static unsafe Point2* CopyPoints(std.PointBuffer* b, std.ForwardIterator _First, std.ForwardIterator _Last, Point2* _Ptr)
+	{
+		var _t = lme(_First, _Last, _Ptr, mrn((std.qq*) b));
+		return _t;
+	}
+
+	internal static unsafe std.gv* ForwardPointAllocator(std.gv* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe void SwapMessages(std.nm* _Left, std.nm* _Right)
+	{
+		std.AllocatorTag _Pred = default;
+		AssignNmFrom(_Left, _Right, _Pred);
+	}
+
+	internal static unsafe void SwapMessagesDefault(std.nm* _Left, std.nm* _Right)
+	{
+		std.dg _Pred = default;
+		ConstructNmRangeCore(_Left, _Right, _Pred);
+	}
+
+	internal static unsafe std.nq* ForwardMessageNode(std.nq* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe std.rk* EmplaceMessageNode(std.rk* b, std._One_then_variadic_args_t _Args, std.nq* _Val1)
+	{
+		AssignNmFrom((std.nm*) b, ForwardNq(_Val1));
+		ljn((std.np*) b);
+		return b;
+	}
+
+	internal static unsafe std.rk* EmplaceMessageNodeCopy(std.rk* b, std._One_then_variadic_args_t _Args, std.nq* _Val1)
+	{
+		AssignNmFrom((std.nm*) b, ForwardNqAlt(_Val1));
+		ljn((std.np*) b);
+		return b;
+	}
+
+	internal static unsafe void DestroyMessageRange(MessageBase.MessageBaseMember* _First, MessageBase.MessageBaseMember* _Last, std.nm* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeMessageMemberTag(_First, _Last);
+		len(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe void DestroySoilParamRange(CRC_CF_SoilParam* _First, CRC_CF_SoilParam* _Last, std.ns* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeSoilParamTag(_First, _Last);
+		leo(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe void DestroySoilLayerRange(NSoilDB.SSoilLayer* _First, NSoilDB.SSoilLayer* _Last, std.nv* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeSoilLayerTag(_First, _Last);
+		lep(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe BM_PTD_ZONE* AllocateZone(BM_PTD_ZONE* _Val)
+	{
+		BM_PTD_ZONE* _t; std.dg _t_0 = default;
+		_t = ForwardPtdZoneTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructZone(std.sc* b, BM_PTD_ZONE* _Ptr, BM_PTD_ZONE* _Newoff)
+	{
+		InsertPtdZone((std.se*) b, _Ptr, ForwardPtdZone(_Newoff));
+	}
+
+	internal static unsafe void DestroyZone(std.sc* b, BM_PTD_ZONE* _Ptr, BM_PTD_ZONE* _Newoff)
+	{
+		InsertPtdZoneAlt((std.se*) b, _Ptr, ForwardPtdZoneAlt(_Newoff));
+	}
+
+	internal static unsafe void DestroyBlockRange(ListRow* _First, ListRow* _Last, std.sg* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeHfTag(_First, _Last);
+		leu(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe void DestroyGrRange(Ribbon* _First, Ribbon* _Last, std.sj* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeGrTag(_First, _Last);
+		lev(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe void DestroyColumnBarRange(CRC_BM_LongBarCol* _First, CRC_BM_LongBarCol* _Last, std.sm* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeLongBarColTag(_First, _Last);
+		lew(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe CRC_BM_LongBarCol* AllocateColumnBar(CRC_BM_LongBarCol* _Val)
+	{
+		CRC_BM_LongBarCol* _t; std.dg _t_0 = default;
+		_t = ForwardLongBarColTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructColumnBar(std.sm* b, CRC_BM_LongBarCol* _Ptr, CRC_BM_LongBarCol* _Newoff)
+	{
+		InsertLongBarCol((std.vw*) b, _Ptr, ForwardLongBarCol(_Newoff));
+	}
+
+	internal static unsafe void DestroyColumnBar(std.sm* b, CRC_BM_LongBarCol* _Ptr, CRC_BM_LongBarCol* _Newoff)
+	{
+		InsertLongBarColAlt((std.vw*) b, _Ptr, ForwardLongBarColAlt(_Newoff));
+	}
+
+	internal static unsafe void DestroyDiamBarRange(CRC_BM_LongBarDiam* _First, CRC_BM_LongBarDiam* _Last, std.sp* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeLongBarDiamTag(_First, _Last);
+		lfa(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe CRC_BM_LongBarDiam* AllocateDiamBar(CRC_BM_LongBarDiam* _Val)
+	{
+		CRC_BM_LongBarDiam* _t; std.dg _t_0 = default;
+		_t = ForwardLongBarDiamTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructDiamBar(std.sp* b, CRC_BM_LongBarDiam* _Ptr, CRC_BM_LongBarDiam* _Newoff)
+	{
+		InsertLongBarDiam((std.vy*) b, _Ptr, ForwardLongBarDiam(_Newoff));
+	}
+
+	internal static unsafe void DestroyDiamBar(std.sp* b, CRC_BM_LongBarDiam* _Ptr, CRC_BM_LongBarDiam* _Newoff)
+	{
+		InsertLongBarDiamAlt((std.vy*) b, _Ptr, ForwardLongBarDiamAlt(_Newoff));
+	}
+
+	internal static unsafe void DestroyLayerBarRange(CRC_BM_LongBarLayer* _First, CRC_BM_LongBarLayer* _Last, std.ss* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeLongBarLayerTag(_First, _Last);
+		lfe(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe CRC_BM_LongBarLayer* AllocateLayerBar(CRC_BM_LongBarLayer* _Val)
+	{
+		CRC_BM_LongBarLayer* _t; std.dg _t_0 = default;
+		_t = ForwardLongBarLayerTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructLayerBar(std.ss* b, CRC_BM_LongBarLayer* _Ptr, CRC_BM_LongBarLayer* _Newoff)
+	{
+		InsertLongBarLayer((std.wa*) b, _Ptr, ForwardLongBarLayer(_Newoff));
+	}
+
+	internal static unsafe void DestroyLayerBar(std.ss* b, CRC_BM_LongBarLayer* _Ptr, CRC_BM_LongBarLayer* _Newoff)
+	{
+		InsertLongBarLayerAlt((std.wa*) b, _Ptr, ForwardLongBarLayerAlt(_Newoff));
+	}
+
+	internal static unsafe void SwapNetBaseRecords(std.pd* _Left, std.pd* _Right)
+	{
+		std.dg _Pred = default;
+		ConstructNetRecordRangeCore(_Left, _Right, _Pred);
+	}
+
+	internal static unsafe void DestroySteelRange(CRC_Steel.net_steel* _First, CRC_Steel.net_steel* _Last, std.sx* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeNetSteelTag(_First, _Last);
+		lfj(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe CRC_Steel.net_steel* AllocateSteel(CRC_Steel.net_steel* _Val)
+	{
+		CRC_Steel.net_steel* _t; std.dg _t_0 = default;
+		_t = ForwardNetSteelTemp(_Val, _t_0);
+		return _t;
+	}
+
+	internal static unsafe void ConstructSteel(std.sx* b, CRC_Steel.net_steel* _Ptr, CRC_Steel.net_steel* _Newoff)
+	{
+		InsertNetSteel((std.wc*) b, _Ptr, ForwardNetSteel(_Newoff));
+	}
+
+	internal static unsafe void DestroySteel(std.sx* b, CRC_Steel.net_steel* _Ptr, CRC_Steel.net_steel* _Newoff)
+	{
+		InsertNetSteelAlt((std.wc*) b, _Ptr, ForwardNetSteelAlt(_Newoff));
+	}
+
+	internal static unsafe void DestroyCDiamRange(CRC_Steel.CDiam* _First, CRC_Steel.CDiam* _Last, std.DiameterAllocator* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeDiamTag(_First, _Last);
+		lfn(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe void DestroyNetBaseRecordRange(CRC_NetBaseRecord* _First, CRC_NetBaseRecord* _Last, std.pd* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Ignored = MakeNetRecordTag(_First, _Last);
+		lfo(_First, _Last, _Al, _Ignored);
+	}
+
+	internal static unsafe void SwapItems(std.AtlElementAllocator* _Left, std.AtlElementAllocator* _Right)
+	{
+		std.AllocatorTag _Pred = default;
+		AssignPnFrom(_Left, _Right, _Pred);
+	}
+}
