@@ -289,7 +289,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseStdHd(std.hd* value)
 	{
-		mrk((AtlElement*)value);
+		mrk((ATL.AtlElement*)value);
 	}
 
 	internal unsafe static void* ReleaseDataClient(CRC_DataClient* client, uint flags)
@@ -304,7 +304,7 @@ internal partial class Module1
 
 	internal unsafe static Ribbon* AssignStdJw(Ribbon* target, Ribbon* source)
 	{
-		jxl((IntVector*)target, (IntVector*)source);
+		jxl((std.IntVector*)target, (std.IntVector*)source);
 		return target;
 	}
 
@@ -396,13 +396,13 @@ internal partial class Module1
 
 	internal unsafe static CRC_Steel.net_steel* GetNetSteelBegin(CRC_Steel.net_steel* steel)
 	{
-		mrl((AtlElement*)steel);
+		mrl((ATL.AtlElement*)steel);
 		return steel;
 	}
 
 	internal unsafe static void ReleaseNetSteel(CRC_Steel.net_steel* steel)
 	{
-		mrk((AtlElement*)steel);
+		mrk((ATL.AtlElement*)steel);
 	}
 
 	internal unsafe static void ReleaseStdHx(ListRow* row)
@@ -411,10 +411,10 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool InputMatchesPattern(AtlElement* input, AtlElement* pattern)
+	internal unsafe static bool InputMatchesPattern(ATL.AtlElement* input, ATL.AtlElement* pattern)
 	{
-		string text = new string(mrm((WideStringArg*)input));
-		string text2 = new string(mrm((WideStringArg*)pattern));
+		string text = new string(mrm((ATL.WideStringArg*)input));
+		string text2 = new string(mrm((ATL.WideStringArg*)pattern));
 		return bdatNet.RegexWrapper.HasMatch(text, text2);
 	}
 
@@ -498,7 +498,7 @@ internal partial class Module1
 	internal unsafe static std.he* MoveAssignStdHe(std.he* target, std.he* source)
 	{
 		kax((std.no*)target, (std.nq*)ForwardMessageAllocator(pnu((std.no*)source)));
-		AllocatorTag tag = default(AllocatorTag);
+		std.AllocatorTag tag = default(std.AllocatorTag);
 		kbh(target, ForwardMessageIterator(source), tag);
 		return target;
 	}
@@ -606,22 +606,22 @@ internal partial class Module1
 		return kcn((std.hy*)iterator);
 	}
 
-	internal unsafe static void ClearStdIa(std.ia* vector)
+	internal unsafe static void ClearStdIa(std.RowVector* vector)
 	{
-		kcs((std.oq*)vector);
-		kct(vector, *(long*)kcq((std.oq*)vector), *(long*)kcp((std.oq*)vector));
-		*(long*)kcp((std.oq*)vector) = *(long*)kcq((std.oq*)vector);
+		kcs((std.RowVectorBase*)vector);
+		kct(vector, *(long*)kcq((std.RowVectorBase*)vector), *(long*)kcp((std.RowVectorBase*)vector));
+		*(long*)kcp((std.RowVectorBase*)vector) = *(long*)kcq((std.RowVectorBase*)vector);
 	}
 
-	internal unsafe static std.hz* CopyStdIaFirst(std.ia* vector, std.hz* result)
+	internal unsafe static std.hz* CopyStdIaFirst(std.RowVector* vector, std.hz* result)
 	{
-		kco(result, *(long*)kcp((std.oq*)vector), (std._Container_base0*)kcr((std.oq*)vector));
+		kco(result, *(long*)kcp((std.RowVectorBase*)vector), (std._Container_base0*)kcr((std.RowVectorBase*)vector));
 		return result;
 	}
 
-	internal unsafe static std.hz* CopyStdIaLast(std.ia* vector, std.hz* result)
+	internal unsafe static std.hz* CopyStdIaLast(std.RowVector* vector, std.hz* result)
 	{
-		kco(result, *(long*)kcq((std.oq*)vector), (std._Container_base0*)kcr((std.oq*)vector));
+		kco(result, *(long*)kcq((std.RowVectorBase*)vector), (std._Container_base0*)kcr((std.RowVectorBase*)vector));
 		return result;
 	}
 
@@ -642,22 +642,22 @@ internal partial class Module1
 		return kcx((std.ib*)iterator);
 	}
 
-	internal unsafe static void ClearStdIe(std.ie* vector)
+	internal unsafe static void ClearStdIe(std.RibbonVector* vector)
 	{
-		kdc((std.ou*)vector);
-		kdd(vector, *(long*)kda((std.ou*)vector), *(long*)kcz((std.ou*)vector));
-		*(long*)kcz((std.ou*)vector) = *(long*)kda((std.ou*)vector);
+		kdc((std.RibbonVectorBase*)vector);
+		kdd(vector, *(long*)kda((std.RibbonVectorBase*)vector), *(long*)kcz((std.RibbonVectorBase*)vector));
+		*(long*)kcz((std.RibbonVectorBase*)vector) = *(long*)kda((std.RibbonVectorBase*)vector);
 	}
 
-	internal unsafe static std.ic* CopyStdIeFirst(std.ie* vector, std.ic* result)
+	internal unsafe static std.ic* CopyStdIeFirst(std.RibbonVector* vector, std.ic* result)
 	{
-		kcy(result, *(long*)kcz((std.ou*)vector), (std._Container_base0*)kdb((std.ou*)vector));
+		kcy(result, *(long*)kcz((std.RibbonVectorBase*)vector), (std._Container_base0*)kdb((std.RibbonVectorBase*)vector));
 		return result;
 	}
 
-	internal unsafe static std.ic* CopyStdIeLast(std.ie* vector, std.ic* result)
+	internal unsafe static std.ic* CopyStdIeLast(std.RibbonVector* vector, std.ic* result)
 	{
-		kcy(result, *(long*)kda((std.ou*)vector), (std._Container_base0*)kdb((std.ou*)vector));
+		kcy(result, *(long*)kda((std.RibbonVectorBase*)vector), (std._Container_base0*)kdb((std.RibbonVectorBase*)vector));
 		return result;
 	}
 
@@ -910,16 +910,16 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void ClearStdGy(NetBaseRecordVector* vector)
+	internal unsafe static void ClearStdGy(std.NetBaseRecordVector* vector)
 	{
-		ket((NetBaseRecordVectorBase*)vector);
-		DeallocateNetBaseRecordRange(vector, (CRC_NetBaseRecord*)(*(long*)poy((NetBaseRecordVectorBase*)vector)), (CRC_NetBaseRecord*)(*(long*)pox((NetBaseRecordVectorBase*)vector)));
-		*(long*)pox((NetBaseRecordVectorBase*)vector) = *(long*)poy((NetBaseRecordVectorBase*)vector);
+		ket((std.NetBaseRecordVectorBase*)vector);
+		DeallocateNetBaseRecordRange(vector, (CRC_NetBaseRecord*)(*(long*)poy((std.NetBaseRecordVectorBase*)vector)), (CRC_NetBaseRecord*)(*(long*)pox((std.NetBaseRecordVectorBase*)vector)));
+		*(long*)pox((std.NetBaseRecordVectorBase*)vector) = *(long*)poy((std.NetBaseRecordVectorBase*)vector);
 	}
 
-	internal unsafe static NetRecordVector* CopyStdGyFirst(NetBaseRecordVector* vector, NetRecordVector* result)
+	internal unsafe static NetRecordVector* CopyStdGyFirst(std.NetBaseRecordVector* vector, NetRecordVector* result)
 	{
-		kem(result, *(long*)pox((NetBaseRecordVectorBase*)vector), (std._Container_base0*)ker((NetBaseRecordVectorBase*)vector));
+		kem(result, *(long*)pox((std.NetBaseRecordVectorBase*)vector), (std._Container_base0*)ker((std.NetBaseRecordVectorBase*)vector));
 		return result;
 	}
 }

@@ -231,7 +231,7 @@ unsafe partial class Module1
 
     internal static void ResetSteelNetId(CRC_Steel.NET_ID* self)
     {
-        mrk((AtlElement*)self);
+        mrk((ATL.AtlElement*)self);
     }
 
     internal static void ResetGenericBlock(ScrollBar* self)
@@ -1022,7 +1022,7 @@ unsafe partial class Module1
 
     internal static HeaderBand* AssignHandleBlock(HeaderBand* self, HeaderBand* source)
     {
-        mqp((PointBuffer*)self, (PointBuffer*)source);
+        mqp((std.PointBuffer*)self, (std.PointBuffer*)source);
         return self;
     }
 

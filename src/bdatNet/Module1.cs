@@ -4,42 +4,32 @@ using System.Security;
 
 internal partial class Module1
 {
-	[global::System.Runtime.InteropServices.DllImport(@"", EntryPoint = @"", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[global::System.Security.SuppressUnmanagedCodeSecurity]
-internal static unsafe extern std.qo* mrn(std.qq* p0);
-
-	[global::System.Runtime.InteropServices.DllImport(@"", EntryPoint = @"", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[global::System.Security.SuppressUnmanagedCodeSecurity]
-internal static unsafe extern std.oj* mru(std.ol* p0);
-
 	internal static unsafe void ReleaseBlock(std.sg* b, ListRow* _Ptr, ulong _Count)
 	{
-		ReleaseHeaderBlock((std.wg*) b, _Ptr, _Count);
+		ReleaseHeaderBlock((std.RowAllocatorImpl*) b, _Ptr, _Count);
 	}
 
 	internal static unsafe ListRow* AcquireBlock(std.sg* b, ulong _Count)
 	{
-		var _t = AcquireHeaderBlock((std.wg*) b, _Count);
+		var _t = AcquireHeaderBlock((std.RowAllocatorImpl*) b, _Count);
 		return _t;
 	}
 
-	internal static unsafe std.os* GetFirstSlot(std.oq* b)
+	internal static unsafe std.os* GetFirstSlot(std.RowVectorBase* b)
 	{
 		var _t = AsBlockEndPointer((std.sf*) b);
 		return _t;
 	}
 
-	internal static unsafe std.sg* GetSlotEnd(std.oq* b)
+	internal static unsafe std.sg* GetSlotEnd(std.RowVectorBase* b)
 	{
 		var _Des = AsBlockPointer((std.sf*) b);
 		return _Des;
 	}
 
-	internal static unsafe ulong CountSlots(std.ia* b)
+	internal static unsafe ulong CountSlots(std.RowVector* b)
 	{
-		var _t = (ulong) ((*(long*) psl((std.oq*) b) - *(long*) GetBeginPointerOq((std.oq*) b)) / (long) 24L);
+		var _t = (ulong) ((*(long*) psl((std.RowVectorBase*) b) - *(long*) GetBeginPointerOq((std.RowVectorBase*) b)) / (long) 24L);
 		return _t;
 	}
 
@@ -60,107 +50,107 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 		return _t;
 	}
 
-	internal static unsafe std.ov* GetFirstNode(std.ou* b)
+	internal static unsafe std.ov* GetFirstNode(std.RibbonVectorBase* b)
 	{
 		var _t = AsNodeEndPointer((std.si*) b);
 		return _t;
 	}
 
-	internal static unsafe std.sj* GetNodeEnd(std.ou* b)
+	internal static unsafe std.sj* GetNodeEnd(std.RibbonVectorBase* b)
 	{
 		var _Des = AsNodePointer((std.si*) b);
 		return _Des;
 	}
 
-	internal static unsafe ulong CountNodes(std.ie* b)
+	internal static unsafe ulong CountNodes(std.RibbonVector* b)
 	{
-		var _t = (ulong) ((*(long*) psn((std.ou*) b) - *(long*) GetBeginPointerOu((std.ou*) b)) / (long) 24L);
+		var _t = (ulong) ((*(long*) psn((std.RibbonVectorBase*) b) - *(long*) GetBeginPointerOu((std.RibbonVectorBase*) b)) / (long) 24L);
 		return _t;
 	}
 
-	internal static unsafe std.oy* AsHeaderPointer(std.sl* b)
+	internal static unsafe std.oy* AsHeaderPointer(std.LongBarColPair* b)
 	{
 		var _Des = (std.oy*) b;
 		return _Des;
 	}
 
-	internal static unsafe std.sm* AsFooterPointer(std.sl* b)
+	internal static unsafe std.sm* AsFooterPointer(std.LongBarColPair* b)
 	{
 		var _Des = (std.sm*) b;
 		return _Des;
 	}
 
-	internal static unsafe ulong GetMaxBarCount(std.vw* _Al)
+	internal static unsafe ulong GetMaxBarCount(std.LongBarColAllocatorImpl* _Al)
 	{
 		var _t = GetMaxColumnCount(_Al);
 		return _t;
 	}
 
-	internal static unsafe CRC_BM_LongBarCol* AcquireColumnBars(std.vw* b, ulong _Count)
+	internal static unsafe CRC_BM_LongBarCol* AcquireColumnBars(std.LongBarColAllocatorImpl* b, ulong _Count)
 	{
 		var _t = liz(_Count, (ulong) 0L, true);
 		return _t;
 	}
 
-	internal static unsafe void ReleaseColumnBars(std.vw* b, CRC_BM_LongBarCol* _Ptr, ulong _Count)
+	internal static unsafe void ReleaseColumnBars(std.LongBarColAllocatorImpl* b, CRC_BM_LongBarCol* _Ptr, ulong _Count)
 	{
 		lja(_Ptr, _Count);
 	}
 
-	internal static unsafe std.pa* AsBarPointer(std.so* b)
+	internal static unsafe std.pa* AsBarPointer(std.LongBarDiamPair* b)
 	{
 		var _t = (std.pa*) b;
 		return _t;
 	}
 
-	internal static unsafe std.sp* AsBarEndPointer(std.so* b)
+	internal static unsafe std.sp* AsBarEndPointer(std.LongBarDiamPair* b)
 	{
 		var _Des = (std.sp*) b;
 		return _Des;
 	}
 
-	internal static unsafe ulong GetMaxDiamBarCount(std.vy* _Al)
+	internal static unsafe ulong GetMaxDiamBarCount(std.LongBarDiamAllocatorImpl* _Al)
 	{
 		var _t = GetMaxDiamCount(_Al);
 		return _t;
 	}
 
-	internal static unsafe CRC_BM_LongBarDiam* AcquireDiamBars(std.vy* b, ulong _Count)
+	internal static unsafe CRC_BM_LongBarDiam* AcquireDiamBars(std.LongBarDiamAllocatorImpl* b, ulong _Count)
 	{
 		var _t = ljb(_Count, (ulong) 0L, true);
 		return _t;
 	}
 
-	internal static unsafe void ReleaseDiamBars(std.vy* b, CRC_BM_LongBarDiam* _Ptr, ulong _Count)
+	internal static unsafe void ReleaseDiamBars(std.LongBarDiamAllocatorImpl* b, CRC_BM_LongBarDiam* _Ptr, ulong _Count)
 	{
 		ljc(_Ptr, _Count);
 	}
 
-	internal static unsafe std.pc* AsLayerPointer(std.sr* b)
+	internal static unsafe std.pc* AsLayerPointer(std.LongBarLayerPair* b)
 	{
 		var _t = (std.pc*) b;
 		return _t;
 	}
 
-	internal static unsafe std.ss* AsLayerEndPointer(std.sr* b)
+	internal static unsafe std.ss* AsLayerEndPointer(std.LongBarLayerPair* b)
 	{
 		var _Des = (std.ss*) b;
 		return _Des;
 	}
 
-	internal static unsafe ulong GetMaxLayerBarCount(std.wa* _Al)
+	internal static unsafe ulong GetMaxLayerBarCount(std.LongBarLayerAllocatorImpl* _Al)
 	{
 		var _t = GetMaxLayerCount(_Al);
 		return _t;
 	}
 
-	internal static unsafe CRC_BM_LongBarLayer* AcquireLayerBars(std.wa* b, ulong _Count)
+	internal static unsafe CRC_BM_LongBarLayer* AcquireLayerBars(std.LongBarLayerAllocatorImpl* b, ulong _Count)
 	{
 		var _t = ljd(_Count, (ulong) 0L, true);
 		return _t;
 	}
 
-	internal static unsafe void ReleaseLayerBars(std.wa* b, CRC_BM_LongBarLayer* _Ptr, ulong _Count)
+	internal static unsafe void ReleaseLayerBars(std.LongBarLayerAllocatorImpl* b, CRC_BM_LongBarLayer* _Ptr, ulong _Count)
 	{
 		lje(_Ptr, _Count);
 	}
@@ -177,30 +167,30 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 		return _Des;
 	}
 
-	internal static unsafe ulong GetMaxSteelCount(std.wc* _Al)
+	internal static unsafe ulong GetMaxSteelCount(std.SteelAllocatorImpl* _Al)
 	{
 		var _t = GetMaxSteelItemCount(_Al);
 		return _t;
 	}
 
-	internal static unsafe CRC_Steel.net_steel* AcquireSteelBars(std.wc* b, ulong _Count)
+	internal static unsafe CRC_Steel.net_steel* AcquireSteelBars(std.SteelAllocatorImpl* b, ulong _Count)
 	{
 		var _t = ljf(_Count, (ulong) 0L, true);
 		return _t;
 	}
 
-	internal static unsafe void ReleaseSteelBars(std.wc* b, CRC_Steel.net_steel* _Ptr, ulong _Count)
+	internal static unsafe void ReleaseSteelBars(std.SteelAllocatorImpl* b, CRC_Steel.net_steel* _Ptr, ulong _Count)
 	{
 		ljg(_Ptr, _Count);
 	}
 
-	internal static unsafe ulong GetMaxCDiamCount(std.ta* b)
+	internal static unsafe ulong GetMaxCDiamCount(std.DiameterAllocatorImpl* b)
 	{
 		var _t = 461168601842738790ul;
 		return _t;
 	}
 
-	internal static unsafe ulong GetMaxRecordCount(std.tb* b)
+	internal static unsafe ulong GetMaxRecordCount(std.NetBaseRecordAllocatorImpl* b)
 	{
 		var _t = 164703072086692425ul;
 		return _t;
@@ -230,20 +220,20 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 		return _t;
 	}
 
-	internal static unsafe ulong GetMaxNodeCount(std.uy* b)
+	internal static unsafe ulong GetMaxNodeCount(std.UintAllocatorImpl* b)
 	{
 		var _t = 4611686018427387903ul;
 		return _t;
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe std.uy* SetNodeSelf(std.uy* b, std.uy* _Other)
+	internal static unsafe std.UintAllocatorImpl* SetNodeSelf(std.UintAllocatorImpl* b, std.UintAllocatorImpl* _Other)
 	{
 		var _t = b;
 		return _t;
 	}
 
-	internal static unsafe ulong GetMaxCharCount(std.qz* _Al)
+	internal static unsafe ulong GetMaxCharCount(std.WideCharAllocatorImpl* _Al)
 	{
 		var _t = GetMaxSizeCount(_Al);
 		return _t;
@@ -255,7 +245,7 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 		return _t;
 	}
 
-	internal static unsafe char* AcquireCharBuffer(std.qz* b, ulong _Count)
+	internal static unsafe char* AcquireCharBuffer(std.WideCharAllocatorImpl* b, ulong _Count)
 	{
 		var _t = ljh(_Count, (ulong) 0L, true);
 		return _t;
@@ -267,7 +257,7 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 		return _t;
 	}
 
-	internal static unsafe ulong GetMaxBlockCount(std.se* b)
+	internal static unsafe ulong GetMaxBlockCount(std.ZoneAllocatorImpl* b)
 	{
 		var _t = 768614336404564650ul;
 		return _t;
@@ -285,19 +275,19 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 		return _Des;
 	}
 
-	internal static unsafe ulong GetMaxHeaderCount(std.wg* _Al)
+	internal static unsafe ulong GetMaxHeaderCount(std.RowAllocatorImpl* _Al)
 	{
 		var _t = GetMaxHeaderSize(_Al);
 		return _t;
 	}
 
-	internal static unsafe ListRow* AcquireHeaderBlock(std.wg* b, ulong _Count)
+	internal static unsafe ListRow* AcquireHeaderBlock(std.RowAllocatorImpl* b, ulong _Count)
 	{
 		var _t = ljj(_Count, (ulong) 0L, true);
 		return _t;
 	}
 
-	internal static unsafe void ReleaseHeaderBlock(std.wg* b, ListRow* _Ptr, ulong _Count)
+	internal static unsafe void ReleaseHeaderBlock(std.RowAllocatorImpl* b, ListRow* _Ptr, ulong _Count)
 	{
 		ljk(_Ptr, _Count);
 	}
@@ -331,31 +321,31 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 		ljm(_Ptr, _Count);
 	}
 
-	internal static unsafe ulong GetMaxColumnCount(std.vw* b)
+	internal static unsafe ulong GetMaxColumnCount(std.LongBarColAllocatorImpl* b)
 	{
 		var _t = 768614336404564650ul;
 		return _t;
 	}
 
-	internal static unsafe ulong GetMaxDiamCount(std.vy* b)
+	internal static unsafe ulong GetMaxDiamCount(std.LongBarDiamAllocatorImpl* b)
 	{
 		var _t = 768614336404564650ul;
 		return _t;
 	}
 
-	internal static unsafe ulong GetMaxLayerCount(std.wa* b)
+	internal static unsafe ulong GetMaxLayerCount(std.LongBarLayerAllocatorImpl* b)
 	{
 		var _t = 1152921504606846975ul;
 		return _t;
 	}
 
-	internal static unsafe ulong GetMaxSteelItemCount(std.wc* b)
+	internal static unsafe ulong GetMaxSteelItemCount(std.SteelAllocatorImpl* b)
 	{
 		var _t = 768614336404564650ul;
 		return _t;
 	}
 
-	internal static unsafe ulong GetMaxSizeCount(std.qz* b)
+	internal static unsafe ulong GetMaxSizeCount(std.WideCharAllocatorImpl* b)
 	{
 		var _t = 9223372036854775807ul;
 		return _t;
@@ -367,7 +357,7 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 		return _t;
 	}
 
-	internal static unsafe ulong GetMaxHeaderSize(std.wg* b)
+	internal static unsafe ulong GetMaxHeaderSize(std.RowAllocatorImpl* b)
 	{
 		var _t = 768614336404564650ul;
 		return _t;
@@ -727,7 +717,7 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 
 	internal static unsafe void ConstructCDiam(std.DiameterAllocator* b, CRC_Steel.CDiam* _Ptr, CRC_Steel.CDiam* _Newoff)
 	{
-		InsertDiam((std.ta*) b, _Ptr, ForwardCDiam(_Newoff));
+		InsertDiam((std.DiameterAllocatorImpl*) b, _Ptr, ForwardCDiam(_Newoff));
 	}
 
 	internal static unsafe CRC_NetBaseRecord* AllocateNetBaseRecord(CRC_NetBaseRecord* _Val)
@@ -739,12 +729,12 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 
 	internal static unsafe void ConstructNetBaseRecord(std.pd* b, CRC_NetBaseRecord* _Ptr, CRC_NetBaseRecord* _Newoff)
 	{
-		InsertNetRecord((std.tb*) b, _Ptr, ForwardNetRecord(_Newoff));
+		InsertNetRecord((std.NetBaseRecordAllocatorImpl*) b, _Ptr, ForwardNetRecord(_Newoff));
 	}
 
 	internal static unsafe void DestroyNetBaseRecord(std.pd* b, CRC_NetBaseRecord* _Ptr, CRC_NetBaseRecord* _Newoff)
 	{
-		InsertNetRecordAlt((std.tb*) b, _Ptr, ForwardNetRecordAlt(_Newoff));
+		InsertNetRecordAlt((std.NetBaseRecordAllocatorImpl*) b, _Ptr, ForwardNetRecordAlt(_Newoff));
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -975,12 +965,12 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 
 	internal static unsafe void ConstructZone(std.sc* b, BM_PTD_ZONE* _Ptr, BM_PTD_ZONE* _Newoff)
 	{
-		InsertPtdZone((std.se*) b, _Ptr, ForwardPtdZone(_Newoff));
+		InsertPtdZone((std.ZoneAllocatorImpl*) b, _Ptr, ForwardPtdZone(_Newoff));
 	}
 
 	internal static unsafe void DestroyZone(std.sc* b, BM_PTD_ZONE* _Ptr, BM_PTD_ZONE* _Newoff)
 	{
-		InsertPtdZoneAlt((std.se*) b, _Ptr, ForwardPtdZoneAlt(_Newoff));
+		InsertPtdZoneAlt((std.ZoneAllocatorImpl*) b, _Ptr, ForwardPtdZoneAlt(_Newoff));
 	}
 
 	internal static unsafe void DestroyBlockRange(ListRow* _First, ListRow* _Last, std.sg* _Al)
@@ -1010,12 +1000,12 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 
 	internal static unsafe void ConstructColumnBar(std.sm* b, CRC_BM_LongBarCol* _Ptr, CRC_BM_LongBarCol* _Newoff)
 	{
-		InsertLongBarCol((std.vw*) b, _Ptr, ForwardLongBarCol(_Newoff));
+		InsertLongBarCol((std.LongBarColAllocatorImpl*) b, _Ptr, ForwardLongBarCol(_Newoff));
 	}
 
 	internal static unsafe void DestroyColumnBar(std.sm* b, CRC_BM_LongBarCol* _Ptr, CRC_BM_LongBarCol* _Newoff)
 	{
-		InsertLongBarColAlt((std.vw*) b, _Ptr, ForwardLongBarColAlt(_Newoff));
+		InsertLongBarColAlt((std.LongBarColAllocatorImpl*) b, _Ptr, ForwardLongBarColAlt(_Newoff));
 	}
 
 	internal static unsafe void DestroyDiamBarRange(CRC_BM_LongBarDiam* _First, CRC_BM_LongBarDiam* _Last, std.sp* _Al)
@@ -1033,12 +1023,12 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 
 	internal static unsafe void ConstructDiamBar(std.sp* b, CRC_BM_LongBarDiam* _Ptr, CRC_BM_LongBarDiam* _Newoff)
 	{
-		InsertLongBarDiam((std.vy*) b, _Ptr, ForwardLongBarDiam(_Newoff));
+		InsertLongBarDiam((std.LongBarDiamAllocatorImpl*) b, _Ptr, ForwardLongBarDiam(_Newoff));
 	}
 
 	internal static unsafe void DestroyDiamBar(std.sp* b, CRC_BM_LongBarDiam* _Ptr, CRC_BM_LongBarDiam* _Newoff)
 	{
-		InsertLongBarDiamAlt((std.vy*) b, _Ptr, ForwardLongBarDiamAlt(_Newoff));
+		InsertLongBarDiamAlt((std.LongBarDiamAllocatorImpl*) b, _Ptr, ForwardLongBarDiamAlt(_Newoff));
 	}
 
 	internal static unsafe void DestroyLayerBarRange(CRC_BM_LongBarLayer* _First, CRC_BM_LongBarLayer* _Last, std.ss* _Al)
@@ -1056,12 +1046,12 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 
 	internal static unsafe void ConstructLayerBar(std.ss* b, CRC_BM_LongBarLayer* _Ptr, CRC_BM_LongBarLayer* _Newoff)
 	{
-		InsertLongBarLayer((std.wa*) b, _Ptr, ForwardLongBarLayer(_Newoff));
+		InsertLongBarLayer((std.LongBarLayerAllocatorImpl*) b, _Ptr, ForwardLongBarLayer(_Newoff));
 	}
 
 	internal static unsafe void DestroyLayerBar(std.ss* b, CRC_BM_LongBarLayer* _Ptr, CRC_BM_LongBarLayer* _Newoff)
 	{
-		InsertLongBarLayerAlt((std.wa*) b, _Ptr, ForwardLongBarLayerAlt(_Newoff));
+		InsertLongBarLayerAlt((std.LongBarLayerAllocatorImpl*) b, _Ptr, ForwardLongBarLayerAlt(_Newoff));
 	}
 
 	internal static unsafe void SwapNetBaseRecords(std.pd* _Left, std.pd* _Right)
@@ -1085,12 +1075,12 @@ internal static unsafe extern std.oj* mru(std.ol* p0);
 
 	internal static unsafe void ConstructSteel(std.sx* b, CRC_Steel.net_steel* _Ptr, CRC_Steel.net_steel* _Newoff)
 	{
-		InsertNetSteel((std.wc*) b, _Ptr, ForwardNetSteel(_Newoff));
+		InsertNetSteel((std.SteelAllocatorImpl*) b, _Ptr, ForwardNetSteel(_Newoff));
 	}
 
 	internal static unsafe void DestroySteel(std.sx* b, CRC_Steel.net_steel* _Ptr, CRC_Steel.net_steel* _Newoff)
 	{
-		InsertNetSteelAlt((std.wc*) b, _Ptr, ForwardNetSteelAlt(_Newoff));
+		InsertNetSteelAlt((std.SteelAllocatorImpl*) b, _Ptr, ForwardNetSteelAlt(_Newoff));
 	}
 
 	internal static unsafe void DestroyCDiamRange(CRC_Steel.CDiam* _First, CRC_Steel.CDiam* _Last, std.DiameterAllocator* _Al)

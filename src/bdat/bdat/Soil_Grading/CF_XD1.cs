@@ -336,7 +336,7 @@ internal partial class Module1
         return GetMaxSizeTbAl((std.NetBaseRecordAllocatorImpl*)self);
     }
 
-    internal static unsafe std.SteelAllocator* AsSxPointer(SteelVectorProxy* self)
+    internal static unsafe std.SteelAllocator* AsSxPointer(std.SteelVectorProxy* self)
     {
         return (std.SteelAllocator*)self;
     }
@@ -377,17 +377,17 @@ internal partial class Module1
         return (DiameterVectorData*)self;
     }
 
-    internal static unsafe ulong GetMaxSizePl(DiameterAllocator* self, std._Nil nil)
+    internal static unsafe ulong GetMaxSizePl(std.DiameterAllocator* self, std._Nil nil)
     {
         return GetMaxSizeTa((std.DiameterAllocatorImpl*)self);
     }
 
-    internal static unsafe CRC_Steel.CDiam* AllocateCDiams(DiameterAllocator* self, ulong _Count)
+    internal static unsafe CRC_Steel.CDiam* AllocateCDiams(std.DiameterAllocator* self, ulong _Count)
     {
         return AllocateCDiamsTa((std.DiameterAllocatorImpl*)self, _Count);
     }
 
-    internal static unsafe DiameterAllocator* AsPlPointer(DiameterVectorBase* self)
+    internal static unsafe std.DiameterAllocator* AsPlPointer(DiameterVectorBase* self)
     {
         return AsPlPointerFromSz((DiameterVectorProxy*)self);
     }
@@ -417,9 +417,9 @@ internal partial class Module1
         return (std.AtlAllocatorValue*)self;
     }
 
-    internal static unsafe ulong GetMaxSizePn(AtlElementAllocator* self, std._Nil nil)
+    internal static unsafe ulong GetMaxSizePn(std.AtlElementAllocator* self, std._Nil nil)
     {
-        return GetMaxSizePq((AllocatorBase*)self);
+        return GetMaxSizePq((std.AllocatorBase*)self);
     }
 
     internal static unsafe IntVectorStorage* AsPxPointer(IntVectorProxy* self)
@@ -427,24 +427,24 @@ internal partial class Module1
         return (IntVectorStorage*)self;
     }
 
-    internal static unsafe IntAllocatorProxy* MoveAssignTi(IntAllocatorProxy* self, IntAllocatorProxy* _Al)
+    internal static unsafe std.IntAllocatorProxy* MoveAssignTi(std.IntAllocatorProxy* self, std.IntAllocatorProxy* _Al)
     {
         CopyAssignTi(self, _Al);
         return self;
     }
 
-    internal static unsafe ulong GetMaxSizePu(IntAllocator* self, std._Nil nil)
+    internal static unsafe ulong GetMaxSizePu(std.IntAllocator* self, std._Nil nil)
     {
-        return GetMaxSizeTi((IntAllocatorProxy*)self);
+        return GetMaxSizeTi((std.IntAllocatorProxy*)self);
     }
 
-    internal static unsafe IntAllocator* AssignPu(IntAllocator* self, IntAllocatorProxy* _Right)
+    internal static unsafe std.IntAllocator* AssignPu(std.IntAllocator* self, std.IntAllocatorProxy* _Right)
     {
-        CopyAssignTi((IntAllocatorProxy*)self, _Right);
+        CopyAssignTi((std.IntAllocatorProxy*)self, _Right);
         return self;
     }
 
-    internal static unsafe ulong GrowJwCapacity(IntVector* self, ulong _Count)
+    internal static unsafe ulong GrowJwCapacity(std.IntVector* self, ulong _Count)
     {
         ulong capacity = GetIntVectorCapacity(self);
         capacity = GetJwCapacity(self) - capacity / 2ul < capacity ? 0ul : capacity + capacity / 2ul;
@@ -455,12 +455,12 @@ internal partial class Module1
         return capacity;
     }
 
-    internal static unsafe ulong CountJwElements(IntVector* self)
+    internal static unsafe ulong CountJwElements(std.IntVector* self)
     {
-        return (ulong)((*(long*)GetIntLast((IntVectorBase*)self) - *(long*)GetIntFirst((IntVectorBase*)self)) >> 2);
+        return (ulong)((*(long*)GetIntLast((std.IntVectorBase*)self) - *(long*)GetIntFirst((std.IntVectorBase*)self)) >> 2);
     }
 
-    internal static unsafe int* AllocateInts(IntAllocatorProxy* self, ulong _Count)
+    internal static unsafe int* AllocateInts(std.IntAllocatorProxy* self, ulong _Count)
     {
         return AllocateIntStorage(_Count, 0L, true);
     }
@@ -480,22 +480,22 @@ internal partial class Module1
         return (std.DataClientVectorValue*)self;
     }
 
-    internal static unsafe ulong GetMaxSizePz(DataClientAllocator* self, std._Nil nil)
+    internal static unsafe ulong GetMaxSizePz(std.DataClientAllocator* self, std._Nil nil)
     {
-        return GetMaxSizeTn((DataClientAllocatorProxy*)self);
+        return GetMaxSizeTn((std.DataClientAllocatorProxy*)self);
     }
 
-    internal static unsafe CRC_DataClient** AllocateDataClients(DataClientAllocatorProxy* self, ulong _Count)
+    internal static unsafe CRC_DataClient** AllocateDataClients(std.DataClientAllocatorProxy* self, ulong _Count)
     {
         return AllocateDataClientStorage(_Count, 0L, true);
     }
 
-    internal static unsafe AtlElement* AllocateAtlDw(AllocatorBase* self, ulong _Count)
+    internal static unsafe ATL.AtlElement* AllocateAtlDw(std.AllocatorBase* self, ulong _Count)
     {
         return AllocateAtlElementStorage(_Count, 0L, true);
     }
 
-    internal static unsafe AllocatorBase* CopyAssignPq(AllocatorBase* self, AllocatorBase* other)
+    internal static unsafe std.AllocatorBase* CopyAssignPq(std.AllocatorBase* self, std.AllocatorBase* other)
     {
         return self;
     }
@@ -505,17 +505,17 @@ internal partial class Module1
         return (DoubleVectorProxy*)self;
     }
 
-    internal static unsafe ulong GetMaxSizeQf(DoubleAllocator* self, std._Nil nil)
+    internal static unsafe ulong GetMaxSizeQf(std.DoubleAllocator* self, std._Nil nil)
     {
-        return GetMaxSizeQj((DoubleAllocatorSelf*)self);
+        return GetMaxSizeQj((std.DoubleAllocatorSelf*)self);
     }
 
-    internal static unsafe double* AllocateDoubles(DoubleAllocatorSelf* self, ulong _Count)
+    internal static unsafe double* AllocateDoubles(std.DoubleAllocatorSelf* self, ulong _Count)
     {
         return AllocateDoubleStorage(_Count, 0L, true);
     }
 
-    internal static unsafe DoubleAllocatorSelf* CopyAssignQj(DoubleAllocatorSelf* self, DoubleAllocatorSelf* other)
+    internal static unsafe std.DoubleAllocatorSelf* CopyAssignQj(std.DoubleAllocatorSelf* self, std.DoubleAllocatorSelf* other)
     {
         return self;
     }
@@ -639,12 +639,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void DeallocateSBytes(NarrowStringAllocator* self, sbyte* _Ptr, ulong _Count)
+    internal static unsafe void DeallocateSBytes(std.NarrowStringAllocator* self, sbyte* _Ptr, ulong _Count)
     {
         FreeSByteStorage(_Ptr, _Count);
     }
 
-    internal static unsafe NarrowStringAllocator* CopyAssignRd(NarrowStringAllocator* self, NarrowStringAllocator* other)
+    internal static unsafe std.NarrowStringAllocator* CopyAssignRd(std.NarrowStringAllocator* self, std.NarrowStringAllocator* other)
     {
         return self;
     }
@@ -886,14 +886,14 @@ internal partial class Module1
         return AcquireSteelBars((std.SteelAllocatorImpl*)self, _Count);
     }
 
-    internal static unsafe SteelVectorData* AsPiPointer(SteelVectorBase* self)
+    internal static unsafe std.SteelVectorData* AsPiPointer(SteelVectorBase* self)
     {
-        return AsSteelPointer((SteelVectorProxy*)self);
+        return AsSteelPointer((std.SteelVectorProxy*)self);
     }
 
     internal static unsafe std.SteelAllocator* AsSxPointerFromPh(SteelVectorBase* self)
     {
-        return AsSteelEndPointer((SteelVectorProxy*)self);
+        return AsSteelEndPointer((std.SteelVectorProxy*)self);
     }
 
     internal static unsafe ulong CountIyElements(SteelRange* self)
@@ -901,9 +901,9 @@ internal partial class Module1
         return (ulong)((*(long*)GetSteelStorageEnd((SteelVectorBase*)self) - *(long*)GetBeginPointerPh((SteelVectorBase*)self)) / 24L);
     }
 
-    internal static unsafe DiameterAllocator* AsPlPointerFromSz(DiameterVectorProxy* self)
+    internal static unsafe std.DiameterAllocator* AsPlPointerFromSz(DiameterVectorProxy* self)
     {
-        return (DiameterAllocator*)self;
+        return (std.DiameterAllocator*)self;
     }
 
     internal static unsafe ulong GetMaxSizeTa(std.DiameterAllocatorImpl* _Al)
@@ -916,27 +916,27 @@ internal partial class Module1
         return AllocateCDiamStorage(_Count, 0L, true);
     }
 
-    internal static unsafe ulong GetMaxSizePq(AllocatorBase* _Al)
+    internal static unsafe ulong GetMaxSizePq(std.AllocatorBase* _Al)
     {
         return GetMaxStructCount(_Al);
     }
 
-    internal static unsafe ulong GetMaxSizeTi(IntAllocatorProxy* _Al)
+    internal static unsafe ulong GetMaxSizeTi(std.IntAllocatorProxy* _Al)
     {
         return GetMaxByteCount(_Al);
     }
 
-    internal static unsafe IntAllocatorProxy* CopyAssignTi(IntAllocatorProxy* self, IntAllocatorProxy* other)
+    internal static unsafe std.IntAllocatorProxy* CopyAssignTi(std.IntAllocatorProxy* self, std.IntAllocatorProxy* other)
     {
         return self;
     }
 
-    internal static unsafe ulong GetMaxSizeTn(DataClientAllocatorProxy* _Al)
+    internal static unsafe ulong GetMaxSizeTn(std.DataClientAllocatorProxy* _Al)
     {
         return GetMaxPointerCount(_Al);
     }
 
-    internal static unsafe ulong GetMaxSizeQj(DoubleAllocatorSelf* _Al)
+    internal static unsafe ulong GetMaxSizeQj(std.DoubleAllocatorSelf* _Al)
     {
         return GetMaxDoubleCount(_Al);
     }
@@ -987,12 +987,12 @@ internal partial class Module1
 
     internal static unsafe ulong GetMaxSizeRa(NarrowStringProxy* self, std._Nil nil)
     {
-        return GetMaxSByteCount((NarrowStringAllocator*)self);
+        return GetMaxSByteCount((std.NarrowStringAllocator*)self);
     }
 
     internal static unsafe sbyte* AllocateSBytes(NarrowStringProxy* self, ulong _Count)
     {
-        return AcquireSByteBuffer((NarrowStringAllocator*)self, _Count);
+        return AcquireSByteBuffer((std.NarrowStringAllocator*)self, _Count);
     }
 
     internal static unsafe ulong MaxCountNq(std.MessageMemberAllocator* self)
