@@ -304,7 +304,7 @@ internal partial class Module1
 
 	internal unsafe static Ribbon* AssignStdJw(Ribbon* target, Ribbon* source)
 	{
-		jxl((std.IntVector*)target, (std.IntVector*)source);
+		jxl((IntVector*)target, (IntVector*)source);
 		return target;
 	}
 
@@ -498,7 +498,7 @@ internal partial class Module1
 	internal unsafe static std.he* MoveAssignStdHe(std.he* target, std.he* source)
 	{
 		kax((std.no*)target, (std.nq*)ForwardMessageAllocator(pnu((std.no*)source)));
-		std.AllocatorTag tag = default(std.AllocatorTag);
+		AllocatorTag tag = default(AllocatorTag);
 		kbh(target, ForwardMessageIterator(source), tag);
 		return target;
 	}
@@ -910,16 +910,16 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void ClearStdGy(std.NetBaseRecordVector* vector)
+	internal unsafe static void ClearStdGy(NetBaseRecordVector* vector)
 	{
-		ket((std.NetBaseRecordVectorBase*)vector);
-		DeallocateNetBaseRecordRange(vector, (CRC_NetBaseRecord*)(*(long*)poy((std.NetBaseRecordVectorBase*)vector)), (CRC_NetBaseRecord*)(*(long*)pox((std.NetBaseRecordVectorBase*)vector)));
-		*(long*)pox((std.NetBaseRecordVectorBase*)vector) = *(long*)poy((std.NetBaseRecordVectorBase*)vector);
+		ket((NetBaseRecordVectorBase*)vector);
+		DeallocateNetBaseRecordRange(vector, (CRC_NetBaseRecord*)(*(long*)poy((NetBaseRecordVectorBase*)vector)), (CRC_NetBaseRecord*)(*(long*)pox((NetBaseRecordVectorBase*)vector)));
+		*(long*)pox((NetBaseRecordVectorBase*)vector) = *(long*)poy((NetBaseRecordVectorBase*)vector);
 	}
 
-	internal unsafe static NetRecordVector* CopyStdGyFirst(std.NetBaseRecordVector* vector, NetRecordVector* result)
+	internal unsafe static NetRecordVector* CopyStdGyFirst(NetBaseRecordVector* vector, NetRecordVector* result)
 	{
-		kem(result, *(long*)pox((std.NetBaseRecordVectorBase*)vector), (std._Container_base0*)ker((std.NetBaseRecordVectorBase*)vector));
+		kem(result, *(long*)pox((NetBaseRecordVectorBase*)vector), (std._Container_base0*)ker((NetBaseRecordVectorBase*)vector));
 		return result;
 	}
 }

@@ -936,6 +936,66 @@ internal struct StringBase
     private long data;
 }
 
+[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+internal struct AtlElementAllocator
+{
+    private long data;
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+internal struct DataClientAllocator
+{
+    private long data;
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+internal struct DiameterAllocator
+{
+    private long data;
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+internal struct DoubleAllocator
+{
+    private long data;
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+internal struct IntAllocator
+{
+    private long data;
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+internal struct NetBaseRecordVector
+{
+    private long data;
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+internal struct AllocatorTag
+{
+    private long data;
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+internal struct IntVector
+{
+    private long data;
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+internal struct IntVectorBase
+{
+    private long data;
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+internal struct NetBaseRecordVectorBase
+{
+    private long data;
+}
+
 namespace ATL
 {
     [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
@@ -2037,24 +2097,6 @@ namespace std
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
-    internal struct oy
-    {
-        private long data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
-    internal struct pa
-    {
-        private long data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
-    internal struct pc
-    {
-        private long data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct pd
     {
         private long data;
@@ -2079,12 +2121,6 @@ namespace std
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
-    internal struct sg
-    {
-        private long data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct si
     {
         private long data;
@@ -2092,30 +2128,6 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct sj
-    {
-        private long data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
-    internal struct sm
-    {
-        private long data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
-    internal struct sp
-    {
-        private long data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
-    internal struct ss
-    {
-        private long data;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
-    internal struct sx
     {
         private long data;
     }

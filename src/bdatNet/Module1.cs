@@ -4,12 +4,12 @@ using System.Security;
 
 internal partial class Module1
 {
-	internal static unsafe void ReleaseBlock(std.sg* b, ListRow* _Ptr, ulong _Count)
+	internal static unsafe void ReleaseBlock(std.RowAllocator* b, ListRow* _Ptr, ulong _Count)
 	{
 		ReleaseHeaderBlock((std.RowAllocatorImpl*) b, _Ptr, _Count);
 	}
 
-	internal static unsafe ListRow* AcquireBlock(std.sg* b, ulong _Count)
+	internal static unsafe ListRow* AcquireBlock(std.RowAllocator* b, ulong _Count)
 	{
 		var _t = AcquireHeaderBlock((std.RowAllocatorImpl*) b, _Count);
 		return _t;
@@ -21,7 +21,7 @@ internal partial class Module1
 		return _t;
 	}
 
-	internal static unsafe std.sg* GetSlotEnd(std.RowVectorBase* b)
+	internal static unsafe std.RowAllocator* GetSlotEnd(std.RowVectorBase* b)
 	{
 		var _Des = AsBlockPointer((std.sf*) b);
 		return _Des;
@@ -68,15 +68,15 @@ internal partial class Module1
 		return _t;
 	}
 
-	internal static unsafe std.oy* AsHeaderPointer(std.LongBarColPair* b)
+	internal static unsafe std.LongBarColVectorData* AsHeaderPointer(std.LongBarColPair* b)
 	{
-		var _Des = (std.oy*) b;
+		var _Des = (std.LongBarColVectorData*) b;
 		return _Des;
 	}
 
-	internal static unsafe std.sm* AsFooterPointer(std.LongBarColPair* b)
+	internal static unsafe std.LongBarColAllocator* AsFooterPointer(std.LongBarColPair* b)
 	{
-		var _Des = (std.sm*) b;
+		var _Des = (std.LongBarColAllocator*) b;
 		return _Des;
 	}
 
@@ -97,15 +97,15 @@ internal partial class Module1
 		lja(_Ptr, _Count);
 	}
 
-	internal static unsafe std.pa* AsBarPointer(std.LongBarDiamPair* b)
+	internal static unsafe std.LongBarDiamVectorData* AsBarPointer(std.LongBarDiamPair* b)
 	{
-		var _t = (std.pa*) b;
+		var _t = (std.LongBarDiamVectorData*) b;
 		return _t;
 	}
 
-	internal static unsafe std.sp* AsBarEndPointer(std.LongBarDiamPair* b)
+	internal static unsafe std.LongBarDiamAllocator* AsBarEndPointer(std.LongBarDiamPair* b)
 	{
-		var _Des = (std.sp*) b;
+		var _Des = (std.LongBarDiamAllocator*) b;
 		return _Des;
 	}
 
@@ -126,15 +126,15 @@ internal partial class Module1
 		ljc(_Ptr, _Count);
 	}
 
-	internal static unsafe std.pc* AsLayerPointer(std.LongBarLayerPair* b)
+	internal static unsafe std.LongBarLayerVectorData* AsLayerPointer(std.LongBarLayerPair* b)
 	{
-		var _t = (std.pc*) b;
+		var _t = (std.LongBarLayerVectorData*) b;
 		return _t;
 	}
 
-	internal static unsafe std.ss* AsLayerEndPointer(std.LongBarLayerPair* b)
+	internal static unsafe std.LongBarLayerAllocator* AsLayerEndPointer(std.LongBarLayerPair* b)
 	{
-		var _Des = (std.ss*) b;
+		var _Des = (std.LongBarLayerAllocator*) b;
 		return _Des;
 	}
 
@@ -161,9 +161,9 @@ internal partial class Module1
 		return _t;
 	}
 
-	internal static unsafe std.sx* AsSteelEndPointer(std.SteelVectorProxy* b)
+	internal static unsafe std.SteelAllocator* AsSteelEndPointer(std.SteelVectorProxy* b)
 	{
-		var _Des = (std.sx*) b;
+		var _Des = (std.SteelAllocator*) b;
 		return _Des;
 	}
 
@@ -269,9 +269,9 @@ internal partial class Module1
 		return _Des;
 	}
 
-	internal static unsafe std.sg* AsBlockPointer(std.sf* b)
+	internal static unsafe std.RowAllocator* AsBlockPointer(std.sf* b)
 	{
-		var _Des = (std.sg*) b;
+		var _Des = (std.RowAllocator*) b;
 		return _Des;
 	}
 
@@ -973,7 +973,7 @@ internal partial class Module1
 		InsertPtdZoneAlt((std.ZoneAllocatorImpl*) b, _Ptr, ForwardPtdZoneAlt(_Newoff));
 	}
 
-	internal static unsafe void DestroyBlockRange(ListRow* _First, ListRow* _Last, std.sg* _Al)
+	internal static unsafe void DestroyBlockRange(ListRow* _First, ListRow* _Last, std.RowAllocator* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Ignored = MakeHfTag(_First, _Last);
 		leu(_First, _Last, _Al, _Ignored);
@@ -985,7 +985,7 @@ internal partial class Module1
 		lev(_First, _Last, _Al, _Ignored);
 	}
 
-	internal static unsafe void DestroyColumnBarRange(CRC_BM_LongBarCol* _First, CRC_BM_LongBarCol* _Last, std.sm* _Al)
+	internal static unsafe void DestroyColumnBarRange(CRC_BM_LongBarCol* _First, CRC_BM_LongBarCol* _Last, std.LongBarColAllocator* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Ignored = MakeLongBarColTag(_First, _Last);
 		lew(_First, _Last, _Al, _Ignored);
@@ -998,17 +998,17 @@ internal partial class Module1
 		return _t;
 	}
 
-	internal static unsafe void ConstructColumnBar(std.sm* b, CRC_BM_LongBarCol* _Ptr, CRC_BM_LongBarCol* _Newoff)
+	internal static unsafe void ConstructColumnBar(std.LongBarColAllocator* b, CRC_BM_LongBarCol* _Ptr, CRC_BM_LongBarCol* _Newoff)
 	{
 		InsertLongBarCol((std.LongBarColAllocatorImpl*) b, _Ptr, ForwardLongBarCol(_Newoff));
 	}
 
-	internal static unsafe void DestroyColumnBar(std.sm* b, CRC_BM_LongBarCol* _Ptr, CRC_BM_LongBarCol* _Newoff)
+	internal static unsafe void DestroyColumnBar(std.LongBarColAllocator* b, CRC_BM_LongBarCol* _Ptr, CRC_BM_LongBarCol* _Newoff)
 	{
 		InsertLongBarColAlt((std.LongBarColAllocatorImpl*) b, _Ptr, ForwardLongBarColAlt(_Newoff));
 	}
 
-	internal static unsafe void DestroyDiamBarRange(CRC_BM_LongBarDiam* _First, CRC_BM_LongBarDiam* _Last, std.sp* _Al)
+	internal static unsafe void DestroyDiamBarRange(CRC_BM_LongBarDiam* _First, CRC_BM_LongBarDiam* _Last, std.LongBarDiamAllocator* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Ignored = MakeLongBarDiamTag(_First, _Last);
 		lfa(_First, _Last, _Al, _Ignored);
@@ -1021,17 +1021,17 @@ internal partial class Module1
 		return _t;
 	}
 
-	internal static unsafe void ConstructDiamBar(std.sp* b, CRC_BM_LongBarDiam* _Ptr, CRC_BM_LongBarDiam* _Newoff)
+	internal static unsafe void ConstructDiamBar(std.LongBarDiamAllocator* b, CRC_BM_LongBarDiam* _Ptr, CRC_BM_LongBarDiam* _Newoff)
 	{
 		InsertLongBarDiam((std.LongBarDiamAllocatorImpl*) b, _Ptr, ForwardLongBarDiam(_Newoff));
 	}
 
-	internal static unsafe void DestroyDiamBar(std.sp* b, CRC_BM_LongBarDiam* _Ptr, CRC_BM_LongBarDiam* _Newoff)
+	internal static unsafe void DestroyDiamBar(std.LongBarDiamAllocator* b, CRC_BM_LongBarDiam* _Ptr, CRC_BM_LongBarDiam* _Newoff)
 	{
 		InsertLongBarDiamAlt((std.LongBarDiamAllocatorImpl*) b, _Ptr, ForwardLongBarDiamAlt(_Newoff));
 	}
 
-	internal static unsafe void DestroyLayerBarRange(CRC_BM_LongBarLayer* _First, CRC_BM_LongBarLayer* _Last, std.ss* _Al)
+	internal static unsafe void DestroyLayerBarRange(CRC_BM_LongBarLayer* _First, CRC_BM_LongBarLayer* _Last, std.LongBarLayerAllocator* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Ignored = MakeLongBarLayerTag(_First, _Last);
 		lfe(_First, _Last, _Al, _Ignored);
@@ -1044,12 +1044,12 @@ internal partial class Module1
 		return _t;
 	}
 
-	internal static unsafe void ConstructLayerBar(std.ss* b, CRC_BM_LongBarLayer* _Ptr, CRC_BM_LongBarLayer* _Newoff)
+	internal static unsafe void ConstructLayerBar(std.LongBarLayerAllocator* b, CRC_BM_LongBarLayer* _Ptr, CRC_BM_LongBarLayer* _Newoff)
 	{
 		InsertLongBarLayer((std.LongBarLayerAllocatorImpl*) b, _Ptr, ForwardLongBarLayer(_Newoff));
 	}
 
-	internal static unsafe void DestroyLayerBar(std.ss* b, CRC_BM_LongBarLayer* _Ptr, CRC_BM_LongBarLayer* _Newoff)
+	internal static unsafe void DestroyLayerBar(std.LongBarLayerAllocator* b, CRC_BM_LongBarLayer* _Ptr, CRC_BM_LongBarLayer* _Newoff)
 	{
 		InsertLongBarLayerAlt((std.LongBarLayerAllocatorImpl*) b, _Ptr, ForwardLongBarLayerAlt(_Newoff));
 	}
@@ -1060,7 +1060,7 @@ internal partial class Module1
 		ConstructNetRecordRangeCore(_Left, _Right, _Pred);
 	}
 
-	internal static unsafe void DestroySteelRange(CRC_Steel.net_steel* _First, CRC_Steel.net_steel* _Last, std.sx* _Al)
+	internal static unsafe void DestroySteelRange(CRC_Steel.net_steel* _First, CRC_Steel.net_steel* _Last, std.SteelAllocator* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Ignored = MakeNetSteelTag(_First, _Last);
 		lfj(_First, _Last, _Al, _Ignored);
@@ -1073,12 +1073,12 @@ internal partial class Module1
 		return _t;
 	}
 
-	internal static unsafe void ConstructSteel(std.sx* b, CRC_Steel.net_steel* _Ptr, CRC_Steel.net_steel* _Newoff)
+	internal static unsafe void ConstructSteel(std.SteelAllocator* b, CRC_Steel.net_steel* _Ptr, CRC_Steel.net_steel* _Newoff)
 	{
 		InsertNetSteel((std.SteelAllocatorImpl*) b, _Ptr, ForwardNetSteel(_Newoff));
 	}
 
-	internal static unsafe void DestroySteel(std.sx* b, CRC_Steel.net_steel* _Ptr, CRC_Steel.net_steel* _Newoff)
+	internal static unsafe void DestroySteel(std.SteelAllocator* b, CRC_Steel.net_steel* _Ptr, CRC_Steel.net_steel* _Newoff)
 	{
 		InsertNetSteelAlt((std.SteelAllocatorImpl*) b, _Ptr, ForwardNetSteelAlt(_Newoff));
 	}

@@ -377,17 +377,17 @@ internal partial class Module1
         return (DiameterVectorData*)self;
     }
 
-    internal static unsafe ulong GetMaxSizePl(std.DiameterAllocator* self, std._Nil nil)
+    internal static unsafe ulong GetMaxSizePl(DiameterAllocator* self, std._Nil nil)
     {
         return GetMaxSizeTa((std.DiameterAllocatorImpl*)self);
     }
 
-    internal static unsafe CRC_Steel.CDiam* AllocateCDiams(std.DiameterAllocator* self, ulong _Count)
+    internal static unsafe CRC_Steel.CDiam* AllocateCDiams(DiameterAllocator* self, ulong _Count)
     {
         return AllocateCDiamsTa((std.DiameterAllocatorImpl*)self, _Count);
     }
 
-    internal static unsafe std.DiameterAllocator* AsPlPointer(DiameterVectorBase* self)
+    internal static unsafe DiameterAllocator* AsPlPointer(DiameterVectorBase* self)
     {
         return AsPlPointerFromSz((DiameterVectorProxy*)self);
     }
@@ -417,7 +417,7 @@ internal partial class Module1
         return (std.AtlAllocatorValue*)self;
     }
 
-    internal static unsafe ulong GetMaxSizePn(std.AtlElementAllocator* self, std._Nil nil)
+    internal static unsafe ulong GetMaxSizePn(AtlElementAllocator* self, std._Nil nil)
     {
         return GetMaxSizePq((std.AllocatorBase*)self);
     }
@@ -433,18 +433,18 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe ulong GetMaxSizePu(std.IntAllocator* self, std._Nil nil)
+    internal static unsafe ulong GetMaxSizePu(IntAllocator* self, std._Nil nil)
     {
         return GetMaxSizeTi((std.IntAllocatorProxy*)self);
     }
 
-    internal static unsafe std.IntAllocator* AssignPu(std.IntAllocator* self, std.IntAllocatorProxy* _Right)
+    internal static unsafe IntAllocator* AssignPu(IntAllocator* self, std.IntAllocatorProxy* _Right)
     {
         CopyAssignTi((std.IntAllocatorProxy*)self, _Right);
         return self;
     }
 
-    internal static unsafe ulong GrowJwCapacity(std.IntVector* self, ulong _Count)
+    internal static unsafe ulong GrowJwCapacity(IntVector* self, ulong _Count)
     {
         ulong capacity = GetIntVectorCapacity(self);
         capacity = GetJwCapacity(self) - capacity / 2ul < capacity ? 0ul : capacity + capacity / 2ul;
@@ -455,9 +455,9 @@ internal partial class Module1
         return capacity;
     }
 
-    internal static unsafe ulong CountJwElements(std.IntVector* self)
+    internal static unsafe ulong CountJwElements(IntVector* self)
     {
-        return (ulong)((*(long*)GetIntLast((std.IntVectorBase*)self) - *(long*)GetIntFirst((std.IntVectorBase*)self)) >> 2);
+        return (ulong)((*(long*)GetIntLast((IntVectorBase*)self) - *(long*)GetIntFirst((IntVectorBase*)self)) >> 2);
     }
 
     internal static unsafe int* AllocateInts(std.IntAllocatorProxy* self, ulong _Count)
@@ -480,7 +480,7 @@ internal partial class Module1
         return (std.DataClientVectorValue*)self;
     }
 
-    internal static unsafe ulong GetMaxSizePz(std.DataClientAllocator* self, std._Nil nil)
+    internal static unsafe ulong GetMaxSizePz(DataClientAllocator* self, std._Nil nil)
     {
         return GetMaxSizeTn((std.DataClientAllocatorProxy*)self);
     }
@@ -505,7 +505,7 @@ internal partial class Module1
         return (DoubleVectorProxy*)self;
     }
 
-    internal static unsafe ulong GetMaxSizeQf(std.DoubleAllocator* self, std._Nil nil)
+    internal static unsafe ulong GetMaxSizeQf(DoubleAllocator* self, std._Nil nil)
     {
         return GetMaxSizeQj((std.DoubleAllocatorSelf*)self);
     }
@@ -901,9 +901,9 @@ internal partial class Module1
         return (ulong)((*(long*)GetSteelStorageEnd((SteelVectorBase*)self) - *(long*)GetBeginPointerPh((SteelVectorBase*)self)) / 24L);
     }
 
-    internal static unsafe std.DiameterAllocator* AsPlPointerFromSz(DiameterVectorProxy* self)
+    internal static unsafe DiameterAllocator* AsPlPointerFromSz(DiameterVectorProxy* self)
     {
-        return (std.DiameterAllocator*)self;
+        return (DiameterAllocator*)self;
     }
 
     internal static unsafe ulong GetMaxSizeTa(std.DiameterAllocatorImpl* _Al)
