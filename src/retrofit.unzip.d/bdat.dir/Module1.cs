@@ -275,7 +275,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ATL.AtlElement* CreateAtlElement(ATL.AtlElement* p0, sbyte* p1);
 
-    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, SetLastError = true)]
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CreateAtlElement_wide", ExactSpelling = false, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ATL.AtlElement* CreateAtlElement(ATL.AtlElement* p0, char* p1);
@@ -285,7 +285,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe ATL.AtlElement* CreateAtlElement(ATL.AtlElement* p0, ATL.AtlElement* p1);
 
-    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, SetLastError = true)]
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CreateAtlElement_empty", ExactSpelling = false, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ATL.AtlElement* CreateAtlElement(ATL.AtlElement* p0);
@@ -787,11 +787,12 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int VariantCopy(tagVARIANT* p0, tagVARIANT* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete_sized")]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern unsafe void delete(void* p0, ulong p1);
 
-    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, SetLastError = true)]
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete", ExactSpelling = false, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0);
