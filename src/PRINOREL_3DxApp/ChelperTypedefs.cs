@@ -74,13 +74,13 @@ internal struct CRC_BM_DowelBarsOptionsData
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_BM_LongBarCol
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 56), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_CF_SoilParam
 {
     private long data;
@@ -158,7 +158,7 @@ internal struct CRC_MapMemberToString
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 112), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_NetBaseRecord
 {
     private long data;
@@ -391,13 +391,13 @@ internal struct CRC_Steel
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct net_steel
     {
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 40), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct CDiam
     {
         private long data;
@@ -432,7 +432,7 @@ internal struct BAR_SEC
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct BM_PTD_ZONE
 {
     private long data;
@@ -588,13 +588,13 @@ internal struct CPN_Steel
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_BM_LongBarDiam
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 16), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_BM_LongBarLayer
 {
     private long data;
@@ -756,7 +756,7 @@ internal struct IntVectorStorage
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ListRow
 {
     private long data;
@@ -774,7 +774,7 @@ internal struct MenuEntry
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 32), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct NarrowStringBuffer
 {
     private long data;
@@ -822,7 +822,7 @@ internal struct ObjectVectorHandle
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct Ribbon
 {
     private long data;
@@ -893,7 +893,7 @@ internal struct MessageBase
 {
     private long data;
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 72), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct MessageBaseMember
     {
         private long data;
@@ -912,7 +912,7 @@ internal struct CObject
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 32), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct NarrowStringBase
 {
     private long data;
@@ -1175,7 +1175,7 @@ namespace NSoilDB
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 272), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct SSoilLayer
     {
         private long data;

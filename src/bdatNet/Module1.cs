@@ -1100,4 +1100,779 @@ internal partial class Module1
 		std.AllocatorTag _Pred = default;
 		AssignPnFrom(_Left, _Right, _Pred);
 	}
+
+	internal static int HRESULT_FROM_WIN32(uint x)
+	{
+		var _t = (int) x <= 0 ? (int) x : (int) (x & 65535u | 2147942400u);
+		return _t;
+	}
+
+	internal static unsafe void jzt(ATL.mv* b)
+	{
+		*(long*) b = 0L;
+	}
+
+	internal static unsafe void ksu(LookupCursor* b)
+	{
+		*(long*) b = 0L;
+	}
+
+	internal static unsafe ListRow** psl(std.RowVectorBase* b)
+	{
+		var _t = (ListRow**) ((long) b + 16L);
+		return _t;
+	}
+
+	internal static unsafe Ribbon** psn(std.RibbonVectorBase* b)
+	{
+		var _t = (Ribbon**) ((long) b + 16L);
+		return _t;
+	}
+
+	internal static unsafe std.nm* pnu(std.no* b)
+	{
+		var _t = (std.nm*) b;
+		return _t;
+	}
+
+	internal static unsafe std.pd* ppa(std.NetBaseRecordVectorBase* b)
+	{
+		var _t = (std.pd*) b;
+		return _t;
+	}
+
+	internal static unsafe std.IntAllocator* GetIntAllocatorStorage(std.IntVectorBase* b)
+	{
+		var _t = (std.IntAllocator*) b;
+		return _t;
+	}
+
+	internal static unsafe std.DataClientAllocator* GetDataClientAllocatorStorage(std.DataClientVectorBase* b)
+	{
+		var _t = (std.DataClientAllocator*) b;
+		return _t;
+	}
+
+	internal static unsafe std.AtlElementAllocator* GetAtlAllocatorStorage(std.AtlVectorBase* b)
+	{
+		var _t = (std.AtlElementAllocator*) b;
+		return _t;
+	}
+
+	internal static unsafe std.DoubleAllocator* GetDoubleAllocatorStorage(std.DoubleVectorBase* b)
+	{
+		var _t = (std.DoubleAllocator*) b;
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarCol* liz(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+	{
+		if (_Count == 0ul) return null;
+		if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
+		var _t = (CRC_BM_LongBarCol*) @new(_Count * 24ul);
+		return _t;
+	}
+
+	internal static unsafe void lja(CRC_BM_LongBarCol* _Ptr, ulong _Count)
+	{
+		delete(_Ptr, _Count * 24ul);
+	}
+
+	internal static unsafe CRC_BM_LongBarDiam* ljb(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+	{
+		if (_Count == 0ul) return null;
+		if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
+		var _t = (CRC_BM_LongBarDiam*) @new(_Count * 24ul);
+		return _t;
+	}
+
+	internal static unsafe void ljc(CRC_BM_LongBarDiam* _Ptr, ulong _Count)
+	{
+		delete(_Ptr, _Count * 24ul);
+	}
+
+	internal static unsafe CRC_BM_LongBarLayer* ljd(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+	{
+		if (_Count == 0ul) return null;
+		if (1152921504606846975ul < _Count) throw new System.OutOfMemoryException();
+		var _t = (CRC_BM_LongBarLayer*) @new(_Count * 16ul);
+		return _t;
+	}
+
+	internal static unsafe void lje(CRC_BM_LongBarLayer* _Ptr, ulong _Count)
+	{
+		delete(_Ptr, _Count * 16ul);
+	}
+
+	internal static unsafe CRC_Steel.net_steel* ljf(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+	{
+		if (_Count == 0ul) return null;
+		if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
+		var _t = (CRC_Steel.net_steel*) @new(_Count * 24ul);
+		return _t;
+	}
+
+	internal static unsafe void ljg(CRC_Steel.net_steel* _Ptr, ulong _Count)
+	{
+		delete(_Ptr, _Count * 24ul);
+	}
+
+	internal static unsafe char* ljh(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+	{
+		if (_Count == 0ul) return null;
+		if (9223372036854775807ul < _Count) throw new System.OutOfMemoryException();
+		var _t = (char*) @new(_Count * 2ul);
+		return _t;
+	}
+
+	internal static unsafe sbyte* lji(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+	{
+		if (_Count == 0ul) return null;
+		var _t = (sbyte*) @new(_Count);
+		return _t;
+	}
+
+	internal static unsafe ListRow* ljj(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+	{
+		if (_Count == 0ul) return null;
+		if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
+		var _t = (ListRow*) @new(_Count * 24ul);
+		return _t;
+	}
+
+	internal static unsafe void ljk(ListRow* _Ptr, ulong _Count)
+	{
+		delete(_Ptr, _Count * 24ul);
+	}
+
+	internal static unsafe Ribbon* ljl(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+	{
+		if (_Count == 0ul) return null;
+		if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
+		var _t = (Ribbon*) @new(_Count * 24ul);
+		return _t;
+	}
+
+	internal static unsafe void ljm(Ribbon* _Ptr, ulong _Count)
+	{
+		delete(_Ptr, _Count * 24ul);
+	}
+
+	internal static unsafe std.np* ljn(std.np* b)
+	{
+		*(long*) b = 0L;
+		*(long*) ((long) b + 8L) = 0L;
+		*(long*) ((long) b + 16L) = 0L;
+		return b;
+	}
+
+	internal static unsafe std.nm* AssignNmFrom(std.nm* b, std.nq* _Right)
+	{
+		return b;
+	}
+
+	internal static unsafe void AssignNmFrom(std.nm* _Left, std.nm* _Right, std.AllocatorTag _Pred)
+	{
+	}
+
+	internal static unsafe void ConstructNmRangeCore(std.nm* _Left, std.nm* _Right, std.dg _Pred)
+	{
+	}
+
+	internal static unsafe void AssignPnFrom(std.AtlElementAllocator* _Left, std.AtlElementAllocator* _Right, std.AllocatorTag _Pred)
+	{
+	}
+
+	internal static unsafe void ConstructNetRecordRangeCore(std.pd* _Left, std.pd* _Right, std.dg _Pred)
+	{
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool IsEqualMessageMember(std.nm* _Left, std.nm* _Right)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool IsEqualNetRecord(std.pd* _Left, std.pd* _Right)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool IsEqualIntPointer(std.IntAllocator* _Left, std.IntAllocator* _Right)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool IsEqualTnPointer(std.DataClientAllocator* _Left, std.DataClientAllocator* _Right)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool IsEqualPnPointer(std.AtlElementAllocator* _Left, std.AtlElementAllocator* _Right)
+	{
+		return true;
+	}
+
+	internal static unsafe MessageBase.MessageBaseMember* ForwardMessageMember(MessageBase.MessageBaseMember* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe MessageBase.MessageBaseMember* ForwardMessageMemberAlt(MessageBase.MessageBaseMember* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_CF_SoilParam* ForwardSoilParam(CRC_CF_SoilParam* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_CF_SoilParam* ForwardSoilParamAlt(CRC_CF_SoilParam* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_NetBaseRecord* ForwardNetRecord(CRC_NetBaseRecord* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_NetBaseRecord* ForwardNetRecordAlt(CRC_NetBaseRecord* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe BM_PTD_ZONE* ForwardPtdZone(BM_PTD_ZONE* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe BM_PTD_ZONE* ForwardPtdZoneAlt(BM_PTD_ZONE* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarCol* ForwardLongBarCol(CRC_BM_LongBarCol* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarCol* ForwardLongBarColAlt(CRC_BM_LongBarCol* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarDiam* ForwardLongBarDiam(CRC_BM_LongBarDiam* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarDiam* ForwardLongBarDiamAlt(CRC_BM_LongBarDiam* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarLayer* ForwardLongBarLayer(CRC_BM_LongBarLayer* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarLayer* ForwardLongBarLayerAlt(CRC_BM_LongBarLayer* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_Steel.net_steel* ForwardNetSteel(CRC_Steel.net_steel* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe CRC_Steel.net_steel* ForwardNetSteelAlt(CRC_Steel.net_steel* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe NSoilDB.SSoilLayer* ForwardSoilLayer2(NSoilDB.SSoilLayer* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe NSoilDB.SSoilLayer* ForwardSoilLayerAlt(NSoilDB.SSoilLayer* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe double* ForwardDouble2(double* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe double* ForwardDoubleAlt(double* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe std.nq* ForwardNq(std.nq* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe std.nq* ForwardNqAlt(std.nq* _Arg)
+	{
+		var _t = _Arg;
+		return _t;
+	}
+
+	internal static unsafe MessageBase.MessageBaseMember* ForwardMessageMemberTemp(MessageBase.MessageBaseMember* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe CRC_CF_SoilParam* ForwardSoilParamTemp(CRC_CF_SoilParam* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe CRC_NetBaseRecord* ForwardNetRecordTemp(CRC_NetBaseRecord* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe BM_PTD_ZONE* ForwardPtdZoneTemp(BM_PTD_ZONE* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarCol* ForwardLongBarColTemp(CRC_BM_LongBarCol* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarDiam* ForwardLongBarDiamTemp(CRC_BM_LongBarDiam* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe CRC_BM_LongBarLayer* ForwardLongBarLayerTemp(CRC_BM_LongBarLayer* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe CRC_Steel.net_steel* ForwardNetSteelTemp(CRC_Steel.net_steel* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe NSoilDB.SSoilLayer* ForwardSoilLayerTemp(NSoilDB.SSoilLayer* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe NSoilDB.SSoilLayer* ForwardSoilLayerCopy(NSoilDB.SSoilLayer* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe CRC_Steel.CDiam* ForwardDiamTemp(CRC_Steel.CDiam* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe ATL.AtlElement* ForwardAtlTemp(ATL.AtlElement* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe double* ForwardDoubleTemp(double* _Val, std.dg _Tag)
+	{
+		var _t = _Val;
+		return _t;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeMessageMemberTag(MessageBase.MessageBaseMember* _First, MessageBase.MessageBaseMember* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeSoilParamTag(CRC_CF_SoilParam* _First, CRC_CF_SoilParam* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeSoilLayerTag(NSoilDB.SSoilLayer* _First, NSoilDB.SSoilLayer* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeNetRecordTag(CRC_NetBaseRecord* _First, CRC_NetBaseRecord* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeHfTag(ListRow* _First, ListRow* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeGrTag(Ribbon* _First, Ribbon* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeLongBarColTag(CRC_BM_LongBarCol* _First, CRC_BM_LongBarCol* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeLongBarDiamTag(CRC_BM_LongBarDiam* _First, CRC_BM_LongBarDiam* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeLongBarLayerTag(CRC_BM_LongBarLayer* _First, CRC_BM_LongBarLayer* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeNetSteelTag(CRC_Steel.net_steel* _First, CRC_Steel.net_steel* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeDiamTag(CRC_Steel.CDiam* _First, CRC_Steel.CDiam* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeAtlTag(ATL.AtlElement* _First, ATL.AtlElement* _Dest)
+	{
+		std._Nonscalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Scalar_ptr_iterator_tag MakeIntTag(int* _First, int* _Dest)
+	{
+		std._Scalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe std._Scalar_ptr_iterator_tag MakeDataClientTag(CRC_DataClient** _First, CRC_DataClient** _Dest)
+	{
+		std._Scalar_ptr_iterator_tag _Cat = default;
+		return _Cat;
+	}
+
+	internal static unsafe void InsertMessageMember(std.nq* b, MessageBase.MessageBaseMember* _Ptr, MessageBase.MessageBaseMember* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertMessageMemberAlt(std.nq* b, MessageBase.MessageBaseMember* _Ptr, MessageBase.MessageBaseMember* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertSoilParam(std.vf* b, CRC_CF_SoilParam* _Ptr, CRC_CF_SoilParam* _Val)
+	{
+		CreateSoilParam(_Ptr, _Val);
+	}
+
+	internal static unsafe void InsertSoilParamAlt(std.vf* b, CRC_CF_SoilParam* _Ptr, CRC_CF_SoilParam* _Val)
+	{
+		CreateSoilParam(_Ptr, _Val);
+	}
+
+	internal static unsafe void InsertSoilLayer(std.um* b, NSoilDB.SSoilLayer* _Ptr, NSoilDB.SSoilLayer* _Val)
+	{
+		CreateSoilLayerStruct(_Ptr, _Val);
+	}
+
+	internal static unsafe void InsertSoilLayerAlt(std.um* b, NSoilDB.SSoilLayer* _Ptr, NSoilDB.SSoilLayer* _Val)
+	{
+		CreateSoilLayerStruct(_Ptr, _Val);
+	}
+
+	internal static unsafe void InsertSoilLayerFromCopy(std.um* b, NSoilDB.SSoilLayer* _Ptr, NSoilDB.SSoilLayer* _Val)
+	{
+		CreateSoilLayerStruct(_Ptr, _Val);
+	}
+
+	internal static unsafe void InsertDiam(std.DiameterAllocatorImpl* b, CRC_Steel.CDiam* _Ptr, CRC_Steel.CDiam* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertNetRecord(std.NetBaseRecordAllocatorImpl* b, CRC_NetBaseRecord* _Ptr, CRC_NetBaseRecord* _Val)
+	{
+		CreateNetBaseRecord(_Ptr, _Val);
+	}
+
+	internal static unsafe void InsertNetRecordAlt(std.NetBaseRecordAllocatorImpl* b, CRC_NetBaseRecord* _Ptr, CRC_NetBaseRecord* _Val)
+	{
+		CreateNetBaseRecord(_Ptr, _Val);
+	}
+
+	internal static unsafe void InsertAtl(std.AllocatorBase* b, ATL.AtlElement* _Ptr, ATL.AtlElement* _Val)
+	{
+		CreateAtlElement(_Ptr, _Val);
+	}
+
+	internal static unsafe void InsertDouble(std.DoubleAllocatorSelf* b, double* _Ptr, double* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertDoubleAlt(std.DoubleAllocatorSelf* b, double* _Ptr, double* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertPtdZone(std.ZoneAllocatorImpl* b, BM_PTD_ZONE* _Ptr, BM_PTD_ZONE* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertPtdZoneAlt(std.ZoneAllocatorImpl* b, BM_PTD_ZONE* _Ptr, BM_PTD_ZONE* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertLongBarCol(std.LongBarColAllocatorImpl* b, CRC_BM_LongBarCol* _Ptr, CRC_BM_LongBarCol* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertLongBarColAlt(std.LongBarColAllocatorImpl* b, CRC_BM_LongBarCol* _Ptr, CRC_BM_LongBarCol* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertLongBarDiam(std.LongBarDiamAllocatorImpl* b, CRC_BM_LongBarDiam* _Ptr, CRC_BM_LongBarDiam* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertLongBarDiamAlt(std.LongBarDiamAllocatorImpl* b, CRC_BM_LongBarDiam* _Ptr, CRC_BM_LongBarDiam* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertLongBarLayer(std.LongBarLayerAllocatorImpl* b, CRC_BM_LongBarLayer* _Ptr, CRC_BM_LongBarLayer* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertLongBarLayerAlt(std.LongBarLayerAllocatorImpl* b, CRC_BM_LongBarLayer* _Ptr, CRC_BM_LongBarLayer* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertNetSteel(std.SteelAllocatorImpl* b, CRC_Steel.net_steel* _Ptr, CRC_Steel.net_steel* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe void InsertNetSteelAlt(std.SteelAllocatorImpl* b, CRC_Steel.net_steel* _Ptr, CRC_Steel.net_steel* _Val)
+	{
+		*_Ptr = *_Val;
+	}
+
+	internal static unsafe MessageBase.MessageBaseMember* lcl(MessageBase.MessageBaseMember* _First, MessageBase.MessageBaseMember* _Last, MessageBase.MessageBaseMember* _Dest, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+		for (; _First != _Last; _First++, _Dest++) *_Dest = *_First;
+		return _Dest;
+	}
+
+	internal static unsafe CRC_NetBaseRecord* ldj(CRC_NetBaseRecord* _First, CRC_NetBaseRecord* _Last, CRC_NetBaseRecord* _Dest, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+		for (; _First != _Last; _First++, _Dest++) AssignNetBaseRecord(_Dest, _First);
+		return _Dest;
+	}
+
+	internal static unsafe int* ldm(int* _First, int* _Last, int* _Dest, std._Scalar_ptr_iterator_tag _Cat)
+	{
+		long _Count = _Last - _First;
+		System.Buffer.MemoryCopy(_First, _Dest, _Count * 4L, _Count * 4L);
+		var _t = _Dest + _Count;
+		return _t;
+	}
+
+	internal static unsafe CRC_DataClient** ldp(CRC_DataClient** _First, CRC_DataClient** _Last, CRC_DataClient** _Dest, std._Scalar_ptr_iterator_tag _Cat)
+	{
+		long _Count = _Last - _First;
+		System.Buffer.MemoryCopy(_First, _Dest, _Count * 8L, _Count * 8L);
+		var _t = _Dest + _Count;
+		return _t;
+	}
+
+	internal static unsafe ATL.AtlElement* lds(ATL.AtlElement* _First, ATL.AtlElement* _Last, ATL.AtlElement* _Dest, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+		for (; _First != _Last; _First++, _Dest++) AssignAtlElement(_Dest, _First);
+		return _Dest;
+	}
+
+	internal static unsafe void len(MessageBase.MessageBaseMember* _First, MessageBase.MessageBaseMember* _Last, std.nm* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+	}
+
+	internal static unsafe void leo(CRC_CF_SoilParam* _First, CRC_CF_SoilParam* _Last, std.ns* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+		for (; _First != _Last; _First++) DestroySoilParam(_First);
+	}
+
+	internal static unsafe void lep(NSoilDB.SSoilLayer* _First, NSoilDB.SSoilLayer* _Last, std.nv* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+		for (; _First != _Last; _First++) DestroySoilLayerStruct(_First);
+	}
+
+	internal static unsafe void leu(ListRow* _First, ListRow* _Last, std.RowAllocator* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+	}
+
+	internal static unsafe void lev(Ribbon* _First, Ribbon* _Last, std.sj* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+	}
+
+	internal static unsafe void lew(CRC_BM_LongBarCol* _First, CRC_BM_LongBarCol* _Last, std.LongBarColAllocator* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+	}
+
+	internal static unsafe void lfa(CRC_BM_LongBarDiam* _First, CRC_BM_LongBarDiam* _Last, std.LongBarDiamAllocator* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+	}
+
+	internal static unsafe void lfe(CRC_BM_LongBarLayer* _First, CRC_BM_LongBarLayer* _Last, std.LongBarLayerAllocator* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+	}
+
+	internal static unsafe void lfj(CRC_Steel.net_steel* _First, CRC_Steel.net_steel* _Last, std.SteelAllocator* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+	}
+
+	internal static unsafe void lfn(CRC_Steel.CDiam* _First, CRC_Steel.CDiam* _Last, std.DiameterAllocator* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+	}
+
+	internal static unsafe void lfo(CRC_NetBaseRecord* _First, CRC_NetBaseRecord* _Last, std.pd* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
+	{
+	}
+
+	internal static unsafe MessageBase.MessageBaseMember* lkm(MessageBase.MessageBaseMember* _First, MessageBase.MessageBaseMember* _Last, MessageBase.MessageBaseMember* _Dest, std.nm* _Al)
+	{
+		for (; _First != _Last; _First++, _Dest++) ConstructMessageMember(_Al, _Dest, _First);
+		return _Dest;
+	}
+
+	internal static unsafe MessageBase.MessageBaseMember* lkn(std.cj _First, std.cj _Last, MessageBase.MessageBaseMember* _Dest, std.nm* _Al)
+	{
+		var _Ptr = *(MessageBase.MessageBaseMember**) &_First;
+		for (; _Ptr != *(MessageBase.MessageBaseMember**) &_Last; _Ptr++, _Dest++) ConstructMessageMember(_Al, _Dest, _Ptr);
+		return _Dest;
+	}
+
+	internal static unsafe CRC_SecBar* lla(std.cl _First, std.cl _Last, CRC_SecBar* _Dest, std.oj* _Al)
+	{
+		var _Ptr = *(CRC_SecBar**) &_First;
+		for (; _Ptr != *(CRC_SecBar**) &_Last; _Ptr++, _Dest++) *_Dest = *_Ptr;
+		return _Dest;
+	}
+
+	internal static unsafe CRC_NetBaseRecord* llk(CRC_NetBaseRecord* _First, CRC_NetBaseRecord* _Last, CRC_NetBaseRecord* _Dest, std.pd* _Al)
+	{
+		for (; _First != _Last; _First++, _Dest++) ConstructNetBaseRecord(_Al, _Dest, _First);
+		return _Dest;
+	}
+
+	internal static unsafe int* lln(int* _First, int* _Last, int* _Dest, std.IntAllocator* _Al)
+	{
+		long _Count = _Last - _First;
+		System.Buffer.MemoryCopy(_First, _Dest, _Count * 4L, _Count * 4L);
+		var _t = _Dest + _Count;
+		return _t;
+	}
+
+	internal static unsafe CRC_DataClient** llq(CRC_DataClient** _First, CRC_DataClient** _Last, CRC_DataClient** _Dest, std.DataClientAllocator* _Al)
+	{
+		long _Count = _Last - _First;
+		System.Buffer.MemoryCopy(_First, _Dest, _Count * 8L, _Count * 8L);
+		var _t = _Dest + _Count;
+		return _t;
+	}
+
+	internal static unsafe ATL.AtlElement* llt(ATL.AtlElement* _First, ATL.AtlElement* _Last, ATL.AtlElement* _Dest, std.AtlElementAllocator* _Al)
+	{
+		for (; _First != _Last; _First++, _Dest++) ConstructAtlItem(_Al, _Dest, _First);
+		return _Dest;
+	}
+
+	internal static unsafe ATL.AtlElement* llw(std.AtlIteratorOut _First, std.AtlIteratorOut _Last, ATL.AtlElement* _Dest, std.AtlElementAllocator* _Al)
+	{
+		var _Ptr = *(ATL.AtlElement**) &_First;
+		for (; _Ptr != *(ATL.AtlElement**) &_Last; _Ptr++, _Dest++) ConstructAtlItem(_Al, _Dest, _Ptr);
+		return _Dest;
+	}
+
+	internal static unsafe double* lmd(std.DoubleIterator _First, std.DoubleIterator _Last, double* _Dest, std.DoubleAllocator* _Al)
+	{
+		long _Count = *(double**) &_Last - *(double**) &_First;
+		System.Buffer.MemoryCopy(*(double**) &_First, _Dest, _Count * 8L, _Count * 8L);
+		var _t = _Dest + _Count;
+		return _t;
+	}
+
+	internal static unsafe Point2* lme(std.ForwardIterator _First, std.ForwardIterator _Last, Point2* _Dest, std.qo* _Al)
+	{
+		var _Ptr = *(Point2**) &_First;
+		for (; _Ptr != *(Point2**) &_Last; _Ptr++, _Dest++) *_Dest = *_Ptr;
+		return _Dest;
+	}
 }

@@ -1029,4 +1029,405 @@ internal partial class Module1
     {
         return GetMaxHeaderCount((std.RowAllocatorImpl*)self);
     }
+
+    internal static unsafe void AdoptContainer(std._Iterator_base0* self, void* _Parent)
+    {
+    }
+
+    internal static unsafe std.SourceAllocator* ForwardKc(std.SourceAllocator* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.UintVectorPair* AssignKcValue(std.UintVectorPair* self, std._One_then_variadic_args_t _Args, std.SourceAllocator* _Al)
+    {
+        *(long*)self = 0L;
+        *(long*)((long)self + 8L) = 0L;
+        *(long*)((long)self + 16L) = 0L;
+        return self;
+    }
+
+    internal static unsafe MessageBase.MessageBaseMember* AllocateMessageMemberStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (256204778801521550ul < _Count) throw new System.OutOfMemoryException();
+        return (MessageBase.MessageBaseMember*)@new(_Count * 72ul);
+    }
+
+    internal static unsafe CRC_NetBaseRecord* AllocateNetBaseRecordStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (164703072086692425ul < _Count) throw new System.OutOfMemoryException();
+        return (CRC_NetBaseRecord*)@new(_Count * 112ul);
+    }
+
+    internal static unsafe CRC_CF_SoilParam* AllocateSoilParamStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (329406144173384850ul < _Count) throw new System.OutOfMemoryException();
+        return (CRC_CF_SoilParam*)@new(_Count * 56ul);
+    }
+
+    internal static unsafe NSoilDB.SSoilLayer* AllocateSoilLayerStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (67818912035696880ul < _Count) throw new System.OutOfMemoryException();
+        return (NSoilDB.SSoilLayer*)@new(_Count * 272ul);
+    }
+
+    internal static unsafe BM_PTD_ZONE* AllocateZoneStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
+        return (BM_PTD_ZONE*)@new(_Count * 24ul);
+    }
+
+    internal static unsafe CRC_Steel.CDiam* AllocateCDiamStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (461168601842738790ul < _Count) throw new System.OutOfMemoryException();
+        return (CRC_Steel.CDiam*)@new(_Count * 40ul);
+    }
+
+    internal static unsafe int* AllocateIntStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (4611686018427387903ul < _Count) throw new System.OutOfMemoryException();
+        return (int*)@new(_Count * 4ul);
+    }
+
+    internal static unsafe uint* AllocateUintStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (4611686018427387903ul < _Count) throw new System.OutOfMemoryException();
+        return (uint*)@new(_Count * 4ul);
+    }
+
+    internal static unsafe double* AllocateDoubleStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (2305843009213693951ul < _Count) throw new System.OutOfMemoryException();
+        return (double*)@new(_Count * 8ul);
+    }
+
+    internal static unsafe CRC_DataClient** AllocateDataClientStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (2305843009213693951ul < _Count) throw new System.OutOfMemoryException();
+        return (CRC_DataClient**)@new(_Count * 8ul);
+    }
+
+    internal static unsafe ATL.AtlElement* AllocateAtlElementStorage(ulong _Count, long _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+    {
+        if (_Count == 0ul) return null;
+        if (2305843009213693951ul < _Count) throw new System.OutOfMemoryException();
+        return (ATL.AtlElement*)@new(_Count * 8ul);
+    }
+
+    internal static unsafe void FreeCDiamStorage(CRC_Steel.CDiam* _Ptr, ulong _Count)
+    {
+        delete(_Ptr, _Count * 40ul);
+    }
+
+    internal static unsafe void FreeSoilParamStorage(CRC_CF_SoilParam* _Ptr, ulong _Count)
+    {
+        delete(_Ptr, _Count * 56ul);
+    }
+
+    internal static unsafe void FreeSoilLayerStorage(NSoilDB.SSoilLayer* _Ptr, ulong _Count)
+    {
+        delete(_Ptr, _Count * 272ul);
+    }
+
+    internal static unsafe void FreeZoneStorage(BM_PTD_ZONE* _Ptr, ulong _Count)
+    {
+        delete(_Ptr, _Count * 24ul);
+    }
+
+    internal static unsafe void FreeUintStorage(uint* _Ptr, ulong _Count)
+    {
+        delete(_Ptr, _Count * 4ul);
+    }
+
+    internal static unsafe void FreeCharStorage(char* _Ptr, ulong _Count)
+    {
+        delete(_Ptr, _Count * 2ul);
+    }
+
+    internal static unsafe void FreeSByteStorage(sbyte* _Ptr, ulong _Count)
+    {
+        delete(_Ptr, _Count);
+    }
+
+    internal static unsafe BM_PTD_ZONE** GetZoneFirst(std.ZoneVectorBase* self)
+    {
+        return (BM_PTD_ZONE**)self;
+    }
+
+    internal static unsafe BM_PTD_ZONE** GetZoneLast(std.ZoneVectorBase* self)
+    {
+        return (BM_PTD_ZONE**)((long)self + 8L);
+    }
+
+    internal static unsafe BM_PTD_ZONE** GetZoneStorageEnd(std.ZoneVectorBase* self)
+    {
+        return (BM_PTD_ZONE**)((long)self + 16L);
+    }
+
+    internal static unsafe ListRow** GetSlotLast(std.RowVectorBase* self)
+    {
+        return (ListRow**)((long)self + 8L);
+    }
+
+    internal static unsafe ListRow** GetSlotStorageEnd(std.RowVectorBase* self)
+    {
+        return (ListRow**)((long)self + 16L);
+    }
+
+    internal static unsafe Ribbon** GetNodeLast(std.RibbonVectorBase* self)
+    {
+        return (Ribbon**)((long)self + 8L);
+    }
+
+    internal static unsafe Ribbon** GetNodeStorageEnd(std.RibbonVectorBase* self)
+    {
+        return (Ribbon**)((long)self + 16L);
+    }
+
+    internal static unsafe CRC_BM_LongBarCol** GetLongBarColLast(std.LongBarColVectorBase* self)
+    {
+        return (CRC_BM_LongBarCol**)((long)self + 8L);
+    }
+
+    internal static unsafe CRC_BM_LongBarCol** GetLongBarColStorageEnd(std.LongBarColVectorBase* self)
+    {
+        return (CRC_BM_LongBarCol**)((long)self + 16L);
+    }
+
+    internal static unsafe CRC_BM_LongBarDiam** GetLongBarDiamLast(std.LongBarDiamVectorBase* self)
+    {
+        return (CRC_BM_LongBarDiam**)((long)self + 8L);
+    }
+
+    internal static unsafe CRC_BM_LongBarDiam** GetLongBarDiamStorageEnd(std.LongBarDiamVectorBase* self)
+    {
+        return (CRC_BM_LongBarDiam**)((long)self + 16L);
+    }
+
+    internal static unsafe CRC_BM_LongBarLayer** GetLongBarLayerLast(std.LongBarLayerVectorBase* self)
+    {
+        return (CRC_BM_LongBarLayer**)((long)self + 8L);
+    }
+
+    internal static unsafe CRC_BM_LongBarLayer** GetLongBarLayerStorageEnd(std.LongBarLayerVectorBase* self)
+    {
+        return (CRC_BM_LongBarLayer**)((long)self + 16L);
+    }
+
+    internal static unsafe CRC_Steel.net_steel** GetSteelLast(SteelVectorBase* self)
+    {
+        return (CRC_Steel.net_steel**)((long)self + 8L);
+    }
+
+    internal static unsafe CRC_Steel.net_steel** GetSteelStorageEnd(SteelVectorBase* self)
+    {
+        return (CRC_Steel.net_steel**)((long)self + 16L);
+    }
+
+    internal static unsafe CRC_CF_SoilParam** GetSoilParamFirst(std.SoilParamVectorBase* self)
+    {
+        return (CRC_CF_SoilParam**)self;
+    }
+
+    internal static unsafe CRC_CF_SoilParam** GetSoilParamLast(std.SoilParamVectorBase* self)
+    {
+        return (CRC_CF_SoilParam**)((long)self + 8L);
+    }
+
+    internal static unsafe NSoilDB.SSoilLayer** GetSoilLayerBegin(std.SoilLayerVectorBase* self)
+    {
+        return (NSoilDB.SSoilLayer**)self;
+    }
+
+    internal static unsafe NSoilDB.SSoilLayer** GetSoilLayerBegin(std.nu* self)
+    {
+        return (NSoilDB.SSoilLayer**)self;
+    }
+
+    internal static unsafe NSoilDB.SSoilLayer** GetSoilLayerLast(std.SoilLayerVectorBase* self)
+    {
+        return (NSoilDB.SSoilLayer**)((long)self + 8L);
+    }
+
+    internal static unsafe CRC_Steel.CDiam** GetDiameterElementsPointer(DiameterVectorBase* self)
+    {
+        return (CRC_Steel.CDiam**)self;
+    }
+
+    internal static unsafe CRC_Steel.CDiam** GetDiameterLast(DiameterVectorBase* self)
+    {
+        return (CRC_Steel.CDiam**)((long)self + 8L);
+    }
+
+    internal static unsafe int** GetIntFirst(IntVectorBase* self)
+    {
+        return (int**)self;
+    }
+
+    internal static unsafe int** GetIntLast(IntVectorBase* self)
+    {
+        return (int**)((long)self + 8L);
+    }
+
+    internal static unsafe uint** GetUintFirst(UintVectorBase* self)
+    {
+        return (uint**)self;
+    }
+
+    internal static unsafe uint** GetUintPointerArray(UintVectorBase* self)
+    {
+        return (uint**)((long)self + 8L);
+    }
+
+    internal static unsafe ulong GetIntVectorCapacity(IntVector* self)
+    {
+        return (ulong)((*(long*)((long)self + 16L) - *(long*)GetIntFirst((IntVectorBase*)self)) >> 2);
+    }
+
+    internal static unsafe ulong GetJwCapacity(IntVector* self)
+    {
+        return GetMaxSizePu((IntAllocator*)self, default(std._Nil));
+    }
+
+    internal static unsafe void ReserveRows(std.RowVector* self, ulong _Count)
+    {
+        ListRow* ptr = AcquireBlock(GetSlotEnd((std.RowVectorBase*)self), _Count);
+        ListRow* first = *GetBeginPointerOq((std.RowVectorBase*)self);
+        ListRow* last = *GetSlotLast((std.RowVectorBase*)self);
+        for (ListRow* p = first; p != last; p++)
+        {
+            ptr[p - first] = *p;
+        }
+        ulong size = (ulong)(last - first);
+        if (first != null)
+        {
+            DestroyBlockRange(first, last, GetSlotEnd((std.RowVectorBase*)self));
+            ReleaseBlock(GetSlotEnd((std.RowVectorBase*)self), first, CountSlots(self));
+        }
+        *psl((std.RowVectorBase*)self) = ptr + _Count;
+        *GetSlotLast((std.RowVectorBase*)self) = ptr + size;
+        *GetBeginPointerOq((std.RowVectorBase*)self) = ptr;
+    }
+
+    internal static unsafe void ReserveRibbons(std.RibbonVector* self, ulong _Count)
+    {
+        Ribbon* ptr = AcquireBlockOfGr(GetNodeEnd((std.RibbonVectorBase*)self), _Count);
+        Ribbon* first = *GetBeginPointerOu((std.RibbonVectorBase*)self);
+        Ribbon* last = *GetNodeLast((std.RibbonVectorBase*)self);
+        for (Ribbon* p = first; p != last; p++)
+        {
+            ptr[p - first] = *p;
+        }
+        ulong size = (ulong)(last - first);
+        if (first != null)
+        {
+            DestroyGrRange(first, last, GetNodeEnd((std.RibbonVectorBase*)self));
+            ReleaseBlockOfGr(GetNodeEnd((std.RibbonVectorBase*)self), first, CountNodes(self));
+        }
+        *psn((std.RibbonVectorBase*)self) = ptr + _Count;
+        *GetNodeLast((std.RibbonVectorBase*)self) = ptr + size;
+        *GetBeginPointerOu((std.RibbonVectorBase*)self) = ptr;
+    }
+
+    internal static unsafe void ThrowRowLengthError(std.RowVector* self)
+    {
+        throw new System.ArgumentException("vector<T> too long");
+    }
+
+    internal static unsafe void ThrowRibbonLengthError(std.RibbonVector* self)
+    {
+        throw new System.ArgumentException("vector<T> too long");
+    }
+
+    internal static unsafe void ThrowNarrowLengthError(NarrowStringBuffer* self)
+    {
+        throw new System.ArgumentException("string too long");
+    }
+
+    internal static unsafe void ThrowNarrowOutOfRange(NarrowStringBuffer* self)
+    {
+        throw new System.ArgumentOutOfRangeException("_Off", "invalid string position");
+    }
+
+    internal static unsafe ulong* GetLengthPointer(NarrowStringBase* self)
+    {
+        return (ulong*)((long)self + 16L);
+    }
+
+    internal static unsafe ulong* GetCapacityPointer(NarrowStringBase* self)
+    {
+        return (ulong*)((long)self + 24L);
+    }
+
+    internal static unsafe NarrowStringProxy* GetNarrowStringProxy(NarrowStringBase* self)
+    {
+        return (NarrowStringProxy*)self;
+    }
+
+    internal static unsafe std.WideCharAllocator* ConvertQxToUe(StringBase* self)
+    {
+        return (std.WideCharAllocator*)self;
+    }
+
+    internal static unsafe void SetLengthAndTerminate(NarrowStringBuffer* self, ulong _Newsize)
+    {
+        *(long*)GetLengthPointer((NarrowStringBase*)self) = (long)_Newsize;
+        sbyte* ptr = 16ul <= *GetCapacityPointer((NarrowStringBase*)self) ? *(sbyte**)self : (sbyte*)self;
+        ptr[_Newsize] = 0;
+    }
+
+    internal static unsafe void ReallocateNarrowBuffer(NarrowStringBuffer* self, [MarshalAs(UnmanagedType.U1)] bool _Built, ulong _Newsize)
+    {
+        if (_Built && 16ul <= *GetCapacityPointer((NarrowStringBase*)self))
+        {
+            sbyte* ptr = *(sbyte**)self;
+            if (0ul < _Newsize)
+            {
+                System.Buffer.MemoryCopy(ptr, self, 16L, (long)_Newsize);
+            }
+            DeallocateSBytes((std.NarrowStringAllocator*)self, ptr, *GetCapacityPointer((NarrowStringBase*)self) + 1ul);
+        }
+        *(long*)GetCapacityPointer((NarrowStringBase*)self) = 15L;
+        SetLengthAndTerminate(self, _Newsize);
+    }
+
+    internal static unsafe void GrowNarrowBuffer(NarrowStringBuffer* self, ulong _Newsize, ulong _Oldlen)
+    {
+        ulong newres = _Newsize | 15ul;
+        ulong res = *GetCapacityPointer((NarrowStringBase*)self);
+        if (GetSizeGe(self) < newres)
+        {
+            newres = _Newsize;
+        }
+        else if (res / 2ul <= newres / 3ul)
+        {
+        }
+        else if (res <= GetSizeGe(self) - res / 2ul)
+        {
+            newres = res + res / 2ul;
+        }
+        else
+        {
+            newres = GetSizeGe(self);
+        }
+        sbyte* ptr = AllocateSBytes(GetNarrowStringProxy((NarrowStringBase*)self), newres + 1ul);
+        if (0ul < _Oldlen)
+        {
+            System.Buffer.MemoryCopy(16ul <= res ? *(sbyte**)self : (sbyte*)self, ptr, (long)_Oldlen, (long)_Oldlen);
+        }
+        ReallocateNarrowBuffer(self, true, 0ul);
+        *(sbyte**)self = ptr;
+        *(long*)GetCapacityPointer((NarrowStringBase*)self) = (long)newres;
+        SetLengthAndTerminate(self, _Oldlen);
+    }
 }
