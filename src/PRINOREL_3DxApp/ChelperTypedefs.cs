@@ -74,7 +74,7 @@ internal struct CRC_BM_DowelBarsOptionsData
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_BM_LongBarCol
 {
     private long data;
@@ -122,7 +122,7 @@ internal struct CRC_DataServer
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 16), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_DetShapesOpt
 {
     private long data;
@@ -176,13 +176,13 @@ internal struct CRC_SF_GeotOptions
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 208), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_SL_CalOptionsData
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 440), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_SL_DetOptionsData
 {
     private long data;
@@ -254,13 +254,13 @@ internal struct ClDim
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 256), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ConcreteRecord
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 256), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ConcreteSlab
 {
     private long data;
@@ -380,7 +380,7 @@ internal struct _EXCEPTION_POINTERS
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_Steel
 {
     private long data;
@@ -397,7 +397,7 @@ internal struct CRC_Steel
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 40), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct CDiam
     {
         private long data;
@@ -450,25 +450,25 @@ internal struct CAC_CL_Slenderness
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CAC_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CAI_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CAT_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CBA_Steel
 {
     private long data;
@@ -480,25 +480,25 @@ internal struct CBS_CL_Slenderness
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CBS_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CCA_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CDM_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CEB_Steel
 {
     private long data;
@@ -516,13 +516,13 @@ internal struct CEH_CL_Slenderness
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CEH_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CEI_Steel
 {
     private long data;
@@ -534,13 +534,13 @@ internal struct CEN1992_CL_Slenderness
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CEU_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CGB_Steel
 {
     private long data;
@@ -552,13 +552,13 @@ internal struct CIS_CL_Slenderness
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CIS_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CNE_Steel
 {
     private long data;
@@ -570,7 +570,7 @@ internal struct CNS_CL_Slenderness
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CNS_Steel
 {
     private long data;
@@ -582,19 +582,19 @@ internal struct CPN_CL_Slenderness
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CPN_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_BM_LongBarDiam
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 16), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_BM_LongBarLayer
 {
     private long data;
@@ -606,19 +606,19 @@ internal struct CRC_CL_Geometry
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 480), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_SF_DetOptionsData
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 208), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_SL_CalOptions
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 440), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_SL_DetOptions
 {
     private long data;
@@ -642,13 +642,13 @@ internal struct CSN_CL_Slenderness
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CSN_Steel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 632), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CST_Steel
 {
     private long data;
@@ -660,31 +660,31 @@ internal struct ComboItem
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 256), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ConcreteCable
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 256), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ConcreteEdge
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 256), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ConcreteNode
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 256), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ConcretePanel
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 256), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ConcreteStrut
 {
     private long data;
@@ -732,7 +732,7 @@ internal struct DoubleVectorStorage
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct HeaderBand
 {
     private long data;
@@ -828,7 +828,7 @@ internal struct Ribbon
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ScrollBar
 {
     private long data;
