@@ -365,6 +365,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe RUTL2_CoverDeviations* CopyCoverDeviations(RUTL2_CoverDeviations* p0, RUTL2_CoverDeviations* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -375,11 +376,13 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe int _fseeki64(_iobuf* p0, long p1, int p2);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool WlCalcOptionsEqual(CRC_WL_CalOptionsData* p0, CRC_WL_CalOptionsData* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe CRC_ShapesOpt* CreateShapesOptions(CRC_ShapesOpt* p0, ulong p1);
@@ -437,6 +440,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe int fsetpos(_iobuf* p0, long* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe double GetSlabConcreteValue(ConcreteSlab* p0);
@@ -477,6 +481,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern unsafe CRC_NetBaseRecord* AssignNetBaseRecord(CRC_NetBaseRecord* p0, CRC_NetBaseRecord* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -487,6 +492,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void free(void* p0);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -522,11 +528,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool ClDetailOptionsEqual(CRC_CL_DetOptionsData* p0, CRC_CL_DetOptionsData* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool LongBarInfoTopEqual(CRC_BM_DetOptLongBarInfoTop* p0, CRC_BM_DetOptLongBarInfoTop* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe CRC_BM_LongBarCol* CreateLongBarColumn(CRC_BM_LongBarCol* p0, double p1, int p2, int p3, int p4);
@@ -600,6 +608,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int GetSoilParamIndex(CRC_CF_SoilParam* p0);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -620,6 +629,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe int fgetpos(_iobuf* p0, long* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -640,6 +650,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe NSoilDB.CSoilLayer* CreateSoilLayer(NSoilDB.CSoilLayer* p0);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -743,6 +754,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern unsafe void SetDetailShapes(CRC_DetShapesOpt* p0, CRC_ShapesOpt* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DestroyDetailShapesOptions(CRC_DetShapesOpt* p0);
@@ -772,6 +784,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool SlendernessEqual(CRC_CL_Slenderness* p0, CRC_CL_Slenderness* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -802,10 +815,12 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool CalcMessagesEqual(CRC_CalcMessage* p0, CRC_CalcMessage* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DestroyLongBarInfo(CRC_BM_DetOptLongBarInfo* p0);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -831,6 +846,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -904,10 +920,12 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe CRC_SL_DetOptionsData* CreateSlDetailOptions(CRC_SL_DetOptionsData* p0);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DestroySlDetailOptions(CRC_SL_DetOptionsData* p0);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern unsafe CRC_SL_DetOptionsData* AssignSlDetailOptions(CRC_SL_DetOptionsData* p0, CRC_SL_DetOptionsData* p1);
@@ -966,10 +984,12 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe CRC_Steel* CopySteel(CRC_Steel* p0, CRC_Steel* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern unsafe CRC_Steel* AssignSteel(CRC_Steel* p0, CRC_Steel* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern unsafe void DestroySteel(CRC_Steel* p0);
@@ -978,6 +998,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void InitSteel(CRC_Steel* p0);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -992,10 +1013,12 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe CRC_Steel.CDiam* CreateDiameter(CRC_Steel.CDiam* p0, double p1, int p2, ATL.AtlElement* p3, double p4);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CreateDiameter_unnamed")]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern unsafe CRC_Steel.CDiam* CreateDiameter(CRC_Steel.CDiam* p0, double p1, int p2);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1005,6 +1028,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe CRC_Steel.steel_params* AssignSteelParams(CRC_Steel.steel_params* p0, CRC_Steel.steel_params* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1018,14 +1042,17 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern unsafe CRC_SL_CalOptionsData* CreateSlCalcOptions(CRC_SL_CalOptionsData* p0);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DestroySlCalcOptions(CRC_SL_CalOptionsData* p0);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe CRC_SL_CalOptionsData* AssignSlCalcOptions(CRC_SL_CalOptionsData* p0, CRC_SL_CalOptionsData* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1039,6 +1066,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ConcreteRecord* CopyConcrete(ConcreteRecord* p0, ConcreteRecord* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DestroyConcrete(ConcreteRecord* p0);
@@ -1048,6 +1076,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool ConcretesEqual(ConcreteRecord* p0, ConcreteRecord* p1);
 
+    [DllImport("bdat", CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern unsafe ConcreteRecord* AssignConcrete(ConcreteRecord* p0, ConcreteRecord* p1);
