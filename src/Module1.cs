@@ -8,7 +8,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -21,23 +21,23 @@ unsafe partial class Module1
 
     internal static double MeasureConcreteSlab(ConcreteSlab* self)
     {
-        return msm(self);
+        return GetSlabConcreteValue(self);
     }
 
     internal static void FinalizeConcreteSlab(ConcreteSlab* self)
     {
-        mvj((ConcreteRecord*)self);
+        DestroyConcrete((ConcreteRecord*)self);
     }
 
     internal static ConcreteSlab* AssignConcreteSlab(ConcreteSlab* self, ConcreteSlab* source)
     {
-        mvl((ConcreteRecord*)self, (ConcreteRecord*)source);
+        AssignConcrete((ConcreteRecord*)self, (ConcreteRecord*)source);
         return self;
     }
 
     internal static ConcreteSlab* CopyConcreteSlab(ConcreteSlab* self, ConcreteSlab* source)
     {
-        mvl((ConcreteRecord*)self, (ConcreteRecord*)source);
+        AssignConcrete((ConcreteRecord*)self, (ConcreteRecord*)source);
         return self;
     }
 
@@ -49,7 +49,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -62,18 +62,18 @@ unsafe partial class Module1
 
     internal static void FinalizeConcreteStrut(ConcreteStrut* self)
     {
-        mvj((ConcreteRecord*)self);
+        DestroyConcrete((ConcreteRecord*)self);
     }
 
     internal static ConcreteStrut* AssignConcreteStrut(ConcreteStrut* self, ConcreteStrut* source)
     {
-        mvl((ConcreteRecord*)self, (ConcreteRecord*)source);
+        AssignConcrete((ConcreteRecord*)self, (ConcreteRecord*)source);
         return self;
     }
 
     internal static ConcreteStrut* CopyConcreteStrut(ConcreteStrut* self, ConcreteStrut* source)
     {
-        mvl((ConcreteRecord*)self, (ConcreteRecord*)source);
+        AssignConcrete((ConcreteRecord*)self, (ConcreteRecord*)source);
         return self;
     }
 
@@ -85,7 +85,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -98,18 +98,18 @@ unsafe partial class Module1
 
     internal static void FinalizeConcreteEdge(ConcreteEdge* self)
     {
-        mvj((ConcreteRecord*)self);
+        DestroyConcrete((ConcreteRecord*)self);
     }
 
     internal static ConcreteEdge* AssignConcreteEdge(ConcreteEdge* self, ConcreteEdge* source)
     {
-        mvl((ConcreteRecord*)self, (ConcreteRecord*)source);
+        AssignConcrete((ConcreteRecord*)self, (ConcreteRecord*)source);
         return self;
     }
 
     internal static ConcreteEdge* CopyConcreteEdge(ConcreteEdge* self, ConcreteEdge* source)
     {
-        mvl((ConcreteRecord*)self, (ConcreteRecord*)source);
+        AssignConcrete((ConcreteRecord*)self, (ConcreteRecord*)source);
         return self;
     }
 
@@ -121,7 +121,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -134,18 +134,18 @@ unsafe partial class Module1
 
     internal static void FinalizeConcreteCable(ConcreteCable* self)
     {
-        mvj((ConcreteRecord*)self);
+        DestroyConcrete((ConcreteRecord*)self);
     }
 
     internal static ConcreteCable* AssignConcreteCable(ConcreteCable* self, ConcreteCable* source)
     {
-        mvl((ConcreteRecord*)self, (ConcreteRecord*)source);
+        AssignConcrete((ConcreteRecord*)self, (ConcreteRecord*)source);
         return self;
     }
 
     internal static ConcreteCable* CopyConcreteCable(ConcreteCable* self, ConcreteCable* source)
     {
-        mvl((ConcreteRecord*)self, (ConcreteRecord*)source);
+        AssignConcrete((ConcreteRecord*)self, (ConcreteRecord*)source);
         return self;
     }
 
@@ -157,7 +157,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -170,18 +170,18 @@ unsafe partial class Module1
 
     internal static void FinalizeConcreteNode(ConcreteNode* self)
     {
-        mvj((ConcreteRecord*)self);
+        DestroyConcrete((ConcreteRecord*)self);
     }
 
     internal static ConcreteNode* AssignConcreteNode(ConcreteNode* self, ConcreteNode* source)
     {
-        mvl((ConcreteRecord*)self, (ConcreteRecord*)source);
+        AssignConcrete((ConcreteRecord*)self, (ConcreteRecord*)source);
         return self;
     }
 
     internal static ConcreteNode* CopyConcreteNode(ConcreteNode* self, ConcreteNode* source)
     {
-        mvl((ConcreteRecord*)self, (ConcreteRecord*)source);
+        AssignConcrete((ConcreteRecord*)self, (ConcreteRecord*)source);
         return self;
     }
 
@@ -193,7 +193,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -206,12 +206,12 @@ unsafe partial class Module1
 
     internal static bool NetBaseRecordsDiffer(CRC_NetBaseRecord* self, CRC_NetBaseRecord* cpy)
     {
-        return !msq(self, cpy);
+        return !NetBaseRecordsEqual(self, cpy);
     }
 
     internal static bool SteelParamsDiffer(CRC_Steel.steel_params* self, CRC_Steel.steel_params* cmp)
     {
-        return !mva(self, cmp);
+        return !SteelParamsEqual(self, cmp);
     }
 
     internal static void ApplySteelCharSetting(CRC_Steel* self, bool UseCharVal)
@@ -221,17 +221,17 @@ unsafe partial class Module1
 
     internal static bool SteelSectionDiffer(CRC_Steel* self, CRC_Steel* rhs)
     {
-        return !muy(self, rhs);
+        return !SteelsEqual(self, rhs);
     }
 
     internal static void InitSteelDiameter(CRC_Steel.CDiam* self)
     {
-        ict(self, 0, 1);
+        CreateDiameter(self, 0, 1);
     }
 
     internal static void ResetSteelNetId(CRC_Steel.NET_ID* self)
     {
-        mrk((ATL.AtlElement*)self);
+        DestroyAtlElement((ATL.AtlElement*)self);
     }
 
     internal static void ResetGenericBlock(ScrollBar* self)
@@ -241,18 +241,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelBeam(CBA_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CBA_Steel* AssignSteelBeam(CBA_Steel* self, CBA_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CBA_Steel* CopySteelBeam(CBA_Steel* self, CBA_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -264,7 +264,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -277,18 +277,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelChannel(CEU_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CEU_Steel* AssignSteelChannel(CEU_Steel* self, CEU_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CEU_Steel* CopySteelChannel(CEU_Steel* self, CEU_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -300,7 +300,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -313,18 +313,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelBrace(CEB_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CEB_Steel* AssignSteelBrace(CEB_Steel* self, CEB_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CEB_Steel* CopySteelBrace(CEB_Steel* self, CEB_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -336,7 +336,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -349,18 +349,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelI(CEI_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CEI_Steel* AssignSteelI(CEI_Steel* self, CEI_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CEI_Steel* CopySteelI(CEI_Steel* self, CEI_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -372,7 +372,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -385,18 +385,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelDiamond(CDM_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CDM_Steel* AssignSteelDiamond(CDM_Steel* self, CDM_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CDM_Steel* CopySteelDiamond(CDM_Steel* self, CDM_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -408,7 +408,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -421,18 +421,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelBar(CBS_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CBS_Steel* AssignSteelBar(CBS_Steel* self, CBS_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CBS_Steel* CopySteelBar(CBS_Steel* self, CBS_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -444,7 +444,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -457,18 +457,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelIsection(CIS_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CIS_Steel* AssignSteelIsection(CIS_Steel* self, CIS_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CIS_Steel* CopySteelIsection(CIS_Steel* self, CIS_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -480,7 +480,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -493,18 +493,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelNSection(CNS_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CNS_Steel* AssignSteelNSection(CNS_Steel* self, CNS_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CNS_Steel* CopySteelNSection(CNS_Steel* self, CNS_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -516,7 +516,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -529,18 +529,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelPanel(CPN_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CPN_Steel* AssignSteelPanel(CPN_Steel* self, CPN_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CPN_Steel* CopySteelPanel(CPN_Steel* self, CPN_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -552,7 +552,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -565,18 +565,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelAngleC(CAC_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CAC_Steel* AssignSteelAngleC(CAC_Steel* self, CAC_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CAC_Steel* CopySteelAngleC(CAC_Steel* self, CAC_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -588,7 +588,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -601,18 +601,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelAngleI(CAI_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CAI_Steel* AssignSteelAngleI(CAI_Steel* self, CAI_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CAI_Steel* CopySteelAngleI(CAI_Steel* self, CAI_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -624,7 +624,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -637,18 +637,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelAngleT(CAT_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CAT_Steel* AssignSteelAngleT(CAT_Steel* self, CAT_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CAT_Steel* CopySteelAngleT(CAT_Steel* self, CAT_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -660,7 +660,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -673,18 +673,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelSlab(CSN_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CSN_Steel* AssignSteelSlab(CSN_Steel* self, CSN_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CSN_Steel* CopySteelSlab(CSN_Steel* self, CSN_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -696,7 +696,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -709,18 +709,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelStrut(CST_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CST_Steel* AssignSteelStrut(CST_Steel* self, CST_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CST_Steel* CopySteelStrut(CST_Steel* self, CST_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -732,7 +732,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -745,18 +745,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelEdge(CEH_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CEH_Steel* AssignSteelEdge(CEH_Steel* self, CEH_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CEH_Steel* CopySteelEdge(CEH_Steel* self, CEH_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -768,7 +768,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -781,18 +781,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelCable(CCA_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CCA_Steel* AssignSteelCable(CCA_Steel* self, CCA_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CCA_Steel* CopySteelCable(CCA_Steel* self, CCA_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -804,7 +804,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -817,18 +817,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelNode(CNE_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CNE_Steel* AssignSteelNode(CNE_Steel* self, CNE_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CNE_Steel* CopySteelNode(CNE_Steel* self, CNE_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -840,7 +840,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -853,18 +853,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSteelGirder(CGB_Steel* self)
     {
-        muw((CRC_Steel*)self);
+        DestroySteel((CRC_Steel*)self);
     }
 
     internal static CGB_Steel* AssignSteelGirder(CGB_Steel* self, CGB_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
     internal static CGB_Steel* CopySteelGirder(CGB_Steel* self, CGB_Steel* source)
     {
-        muv((CRC_Steel*)self, (CRC_Steel*)source);
+        AssignSteel((CRC_Steel*)self, (CRC_Steel*)source);
         return self;
     }
 
@@ -876,7 +876,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -889,12 +889,12 @@ unsafe partial class Module1
 
     internal static void ResetShapesOptions(CRC_ShapesOpt* self)
     {
-        msa(self, 0UL);
+        CreateShapesOptions(self, 0UL);
     }
 
     internal static void* DestroyDetShapesOptions(CRC_DetShapesOpt* self, uint flags)
     {
-        mtt(self);
+        DestroyDetailShapesOptions(self);
 
         if ((flags & 1U) != 0)
         {
@@ -911,18 +911,18 @@ unsafe partial class Module1
 
     internal static void FinalizeSlDetOptions(CRC_SL_DetOptions* self)
     {
-        mup((CRC_SL_DetOptionsData*)self);
+        DestroySlDetailOptions((CRC_SL_DetOptionsData*)self);
     }
 
     internal static CRC_SL_DetOptions* AssignSlDetOptions(CRC_SL_DetOptions* self, CRC_SL_DetOptions* source)
     {
-        muq((CRC_SL_DetOptionsData*)self, (CRC_SL_DetOptionsData*)source);
+        AssignSlDetailOptions((CRC_SL_DetOptionsData*)self, (CRC_SL_DetOptionsData*)source);
         return self;
     }
 
     internal static CRC_SL_DetOptions* CopySlDetOptions(CRC_SL_DetOptions* self, CRC_SL_DetOptions* source)
     {
-        muq((CRC_SL_DetOptionsData*)self, (CRC_SL_DetOptionsData*)source);
+        AssignSlDetailOptions((CRC_SL_DetOptionsData*)self, (CRC_SL_DetOptionsData*)source);
         return self;
     }
 
@@ -934,7 +934,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -947,23 +947,23 @@ unsafe partial class Module1
 
     internal static bool SlCalOptionsDataDiffer(CRC_SL_CalOptionsData* self, CRC_SL_CalOptionsData* rhs)
     {
-        return !mvg(self, rhs);
+        return !SlCalcOptionsEqual(self, rhs);
     }
 
     internal static void FinalizeSlCalOptions(CRC_SL_CalOptions* self)
     {
-        mve((CRC_SL_CalOptionsData*)self);
+        DestroySlCalcOptions((CRC_SL_CalOptionsData*)self);
     }
 
     internal static CRC_SL_CalOptions* AssignSlCalOptions(CRC_SL_CalOptions* self, CRC_SL_CalOptions* source)
     {
-        mvf((CRC_SL_CalOptionsData*)self, (CRC_SL_CalOptionsData*)source);
+        AssignSlCalcOptions((CRC_SL_CalOptionsData*)self, (CRC_SL_CalOptionsData*)source);
         return self;
     }
 
     internal static CRC_SL_CalOptions* CopySlCalOptions(CRC_SL_CalOptions* self, CRC_SL_CalOptions* source)
     {
-        mvf((CRC_SL_CalOptionsData*)self, (CRC_SL_CalOptionsData*)source);
+        AssignSlCalcOptions((CRC_SL_CalOptionsData*)self, (CRC_SL_CalOptionsData*)source);
         return self;
     }
 
@@ -975,7 +975,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -988,7 +988,7 @@ unsafe partial class Module1
 
     internal static bool SfCalOptionsDataDiffer(CRC_SF_CalOptionsData* self, CRC_SF_CalOptionsData* rhs)
     {
-        return !mtk(self, rhs);
+        return !SfCalcOptionsEqual(self, rhs);
     }
 
     internal static void* DestroySfDetOptionsData(CRC_SF_DetOptionsData* self, uint flags)
@@ -999,7 +999,7 @@ unsafe partial class Module1
         {
             if ((flags & 4U) == 0)
             {
-                hrc((void*)self);
+                delete((void*)self);
             }
             else
             {
@@ -1017,33 +1017,33 @@ unsafe partial class Module1
 
     internal static bool SfGeotOptionsDiffer(CRC_SF_GeotOptions* self, CRC_SF_GeotOptions* rhs)
     {
-        return !mue(self, rhs);
+        return !SfGeotOptionsEqual(self, rhs);
     }
 
     internal static HeaderBand* AssignHandleBlock(HeaderBand* self, HeaderBand* source)
     {
-        mqp((std.PointBuffer*)self, (std.PointBuffer*)source);
+        CopyPointBuffer((std.PointBuffer*)self, (std.PointBuffer*)source);
         return self;
     }
 
     internal static bool WlCalOptionsDataDiffer(CRC_WL_CalOptionsData* self, CRC_WL_CalOptionsData* r)
     {
-        return !mrz(self, r);
+        return !WlCalcOptionsEqual(self, r);
     }
 
     internal static bool WlDetOptionsDataDiffer(CRC_WL_DetOptionsData* self, CRC_WL_DetOptionsData* r)
     {
-        return !mua(self, r);
+        return !WlDetailOptionsEqual(self, r);
     }
 
     internal static bool BmCalOptionsDataEqual(CRC_BM_CalOptionsData* self, CRC_BM_CalOptionsData* r)
     {
-        return mtj(self, r);
+        return BmCalcOptionsEqual(self, r);
     }
 
     internal static bool BmDowelBarsOptionsDiffer(CRC_BM_DowelBarsOptionsData* self, CRC_BM_DowelBarsOptionsData* rhs)
     {
-        return !mry(self, rhs);
+        return !DowelBarsOptionsEqual(self, rhs);
     }
 
     internal static void FinalizeBmDowelBarsOptions(CRC_BM_DowelBarsOptionsData* self)
@@ -1063,36 +1063,67 @@ unsafe partial class Module1
 
     internal static void ResetBmLongBarColumn(CRC_BM_LongBarCol* self)
     {
-        msw(self, -1, -1, -1, 0);
+        CreateLongBarColumn(self, -1, -1, -1, 0);
     }
 
     internal static bool BmDetOptLongBarInfoDiffer(CRC_BM_DetOptLongBarInfo* self, CRC_BM_DetOptLongBarInfo* rhs)
     {
-        return !mud(self, rhs);
+        return !LongBarInfoEqual(self, rhs);
     }
 
     internal static bool BmDetOptLongBarInfoTopDiffer(CRC_BM_DetOptLongBarInfoTop* self, CRC_BM_DetOptLongBarInfoTop* rhs)
     {
-        return !msv(self, rhs);
+        return !LongBarInfoTopEqual(self, rhs);
     }
 
     internal static void FinalizeBmDetOptLongBarInfoTop(CRC_BM_DetOptLongBarInfoTop* self)
     {
-        muc((CRC_BM_DetOptLongBarInfo*)self);
+        DestroyLongBarInfo((CRC_BM_DetOptLongBarInfo*)self);
     }
 
     internal static bool BmDetOptionsDataDiffer(CRC_BM_DetOptionsData* self, CRC_BM_DetOptionsData* rhs)
     {
-        return !mtm(self, rhs);
+        return !BmDetailOptionsEqual(self, rhs);
     }
 
     internal static bool WallCalOptionsDataDiffer(CRC_WALL_CalOptionsData* self, CRC_WALL_CalOptionsData* src)
     {
-        return !mvc(self, src);
+        return !WallCalcOptionsEqual(self, src);
     }
 
     internal static bool ClCalOptionsDataDiffer(CRC_CL_CalOptionsData* self, CRC_CL_CalOptionsData* r)
     {
-        return !msr(self, r);
+        return !ClCalcOptionsEqual(self, r);
+    }
+
+    internal static void iat(ConcretePanel* self)
+    {
+        DestroyConcrete((ConcreteRecord*)self);
+    }
+
+    internal static void hrb(CObject* self)
+    {
+        return;
+    }
+
+    internal static void ikk(CRC_SF_DetOptionsData* self)
+    {
+        hrb((CObject*)self);
+    }
+
+    internal static CRC_BM_LongBarLayer* iye(CRC_BM_LongBarLayer* self, bool p1, int p2, double p3)
+    {
+        *(bool*)self = p1;
+        *(int*)((long)self + 4L) = p2;
+        *(double*)((long)self + 8L) = p3;
+        return self;
+    }
+
+    internal static CRC_BM_LongBarDiam* iyh(CRC_BM_LongBarDiam* self, double p1, int p2, double p3)
+    {
+        *(double*)self = p1;
+        *(int*)((long)self + 8L) = p2;
+        *(double*)((long)self + 16L) = p3;
+        return self;
     }
 }
