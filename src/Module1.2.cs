@@ -6,37 +6,37 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotDetOptionsEqual(CRC_CL_DetOptionsData* left, CRC_CL_DetOptionsData* right)
 	{
-		return !msu(left, right);
+		return !ClDetailOptionsEqual(left, right);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotLevelOptEqual(CRC_LevelOpt* left, CRC_LevelOpt* right)
 	{
-		return !mst(left, right);
+		return !LevelOptionsEqual(left, right);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotSfGridEqual(SfGrid* left, SfGrid* right)
 	{
-		return !mvm(left, right);
+		return !SfGridsEqual(left, right);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotSoilParamEqual(CRC_CF_SoilParam* left, CRC_CF_SoilParam* right)
 	{
-		return !mtc(left, right);
+		return !SoilParamsEqual(left, right);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotCfGridEqual(CfGrid* left, CfGrid* right)
 	{
-		return !mur(left, right);
+		return !CfGridsEqual(left, right);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotSlendernessEqual(CRC_CL_Slenderness* left, CRC_CL_Slenderness* right)
 	{
-		return !mtz(left, right);
+		return !SlendernessEqual(left, right);
 	}
 
 	internal unsafe static int SlendernessStatus(CRC_CL_Slenderness* slenderness)
@@ -70,7 +70,7 @@ internal partial class Module1
 
 	internal unsafe static CEC_CL_Slenderness* AssignCecSlenderness(CEC_CL_Slenderness* target, CEC_CL_Slenderness* source)
 	{
-		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		AssignSlenderness((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
 		return target;
 	}
 
@@ -81,7 +81,7 @@ internal partial class Module1
 		{
 			if ((flags & 4U) == 0U)
 			{
-				hrc((void*)target);
+				delete((void*)target);
 			}
 			else
 			{
@@ -93,7 +93,7 @@ internal partial class Module1
 
 	internal unsafe static CPN_CL_Slenderness* AssignCpnSlenderness(CPN_CL_Slenderness* target, CPN_CL_Slenderness* source)
 	{
-		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		AssignSlenderness((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
 		return target;
 	}
 
@@ -104,7 +104,7 @@ internal partial class Module1
 		{
 			if ((flags & 4U) == 0U)
 			{
-				hrc((void*)target);
+				delete((void*)target);
 			}
 			else
 			{
@@ -116,7 +116,7 @@ internal partial class Module1
 
 	internal unsafe static CSN_CL_Slenderness* AssignCsnSlenderness(CSN_CL_Slenderness* target, CSN_CL_Slenderness* source)
 	{
-		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		AssignSlenderness((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
 		return target;
 	}
 
@@ -127,7 +127,7 @@ internal partial class Module1
 		{
 			if ((flags & 4U) == 0U)
 			{
-				hrc((void*)target);
+				delete((void*)target);
 			}
 			else
 			{
@@ -139,7 +139,7 @@ internal partial class Module1
 
 	internal unsafe static CIS_CL_Slenderness* AssignCisSlenderness(CIS_CL_Slenderness* target, CIS_CL_Slenderness* source)
 	{
-		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		AssignSlenderness((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
 		return target;
 	}
 
@@ -150,7 +150,7 @@ internal partial class Module1
 		{
 			if ((flags & 4U) == 0U)
 			{
-				hrc((void*)target);
+				delete((void*)target);
 			}
 			else
 			{
@@ -162,7 +162,7 @@ internal partial class Module1
 
 	internal unsafe static CBS_CL_Slenderness* AssignCbsSlenderness(CBS_CL_Slenderness* target, CBS_CL_Slenderness* source)
 	{
-		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		AssignSlenderness((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
 		return target;
 	}
 
@@ -173,7 +173,7 @@ internal partial class Module1
 		{
 			if ((flags & 4U) == 0U)
 			{
-				hrc((void*)target);
+				delete((void*)target);
 			}
 			else
 			{
@@ -185,7 +185,7 @@ internal partial class Module1
 
 	internal unsafe static CNS_CL_Slenderness* AssignCnsSlenderness(CNS_CL_Slenderness* target, CNS_CL_Slenderness* source)
 	{
-		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		AssignSlenderness((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
 		return target;
 	}
 
@@ -196,7 +196,7 @@ internal partial class Module1
 		{
 			if ((flags & 4U) == 0U)
 			{
-				hrc((void*)target);
+				delete((void*)target);
 			}
 			else
 			{
@@ -208,7 +208,7 @@ internal partial class Module1
 
 	internal unsafe static CAC_CL_Slenderness* AssignCacSlenderness(CAC_CL_Slenderness* target, CAC_CL_Slenderness* source)
 	{
-		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		AssignSlenderness((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
 		return target;
 	}
 
@@ -219,7 +219,7 @@ internal partial class Module1
 		{
 			if ((flags & 4U) == 0U)
 			{
-				hrc((void*)target);
+				delete((void*)target);
 			}
 			else
 			{
@@ -231,7 +231,7 @@ internal partial class Module1
 
 	internal unsafe static CEH_CL_Slenderness* AssignCehSlenderness(CEH_CL_Slenderness* target, CEH_CL_Slenderness* source)
 	{
-		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		AssignSlenderness((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
 		return target;
 	}
 
@@ -242,7 +242,7 @@ internal partial class Module1
 		{
 			if ((flags & 4U) == 0U)
 			{
-				hrc((void*)target);
+				delete((void*)target);
 			}
 			else
 			{
@@ -254,7 +254,7 @@ internal partial class Module1
 
 	internal unsafe static CEN1992_CL_Slenderness* AssignCen1992Slenderness(CEN1992_CL_Slenderness* target, CEN1992_CL_Slenderness* source)
 	{
-		mty((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
+		AssignSlenderness((CRC_CL_Slenderness*)target, (CRC_CL_Slenderness*)source);
 		return target;
 	}
 
@@ -265,7 +265,7 @@ internal partial class Module1
 		{
 			if ((flags & 4U) == 0U)
 			{
-				hrc((void*)target);
+				delete((void*)target);
 			}
 			else
 			{
@@ -278,23 +278,23 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotMemberStringMapEqual(CRC_MapMemberToString* left, CRC_MapMemberToString* right)
 	{
-		return !mvp(left, right);
+		return !MemberMapsEqual(left, right);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotDrawingOptionsEqual(CRC_DrawingOpt* left, CRC_DrawingOpt* right)
 	{
-		return !muf(left, right);
+		return !DrawingOptionsEqual(left, right);
 	}
 
 	internal unsafe static void ReleaseStdHd(std.hd* value)
 	{
-		mrk((ATL.AtlElement*)value);
+		DestroyAtlElement((ATL.AtlElement*)value);
 	}
 
 	internal unsafe static void* ReleaseDataClient(CRC_DataClient* client, uint flags)
 	{
-		mtn(client);
+		DestroyDataClient(client);
 		if ((flags & 1U) != 0U)
 		{
 			delete((void*)client, 40UL);
@@ -310,17 +310,17 @@ internal partial class Module1
 
 	internal unsafe static Dim* CreateClDim(ClDim* dim, double value)
 	{
-		return mtq((Dim*)dim, value);
+		return AssignDim((Dim*)dim, value);
 	}
 
 	internal unsafe static void* ReleaseClDim(ClDim* dim, uint flags)
 	{
-		mvh(dim);
+		DestroyClDim(dim);
 		if ((flags & 1U) != 0U)
 		{
 			if ((flags & 4U) == 0U)
 			{
-				hrc((void*)dim);
+				delete((void*)dim);
 			}
 			else
 			{
@@ -333,7 +333,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotVUtlValueEqual(CRC_VUtlValue* left, CRC_VUtlValue* right)
 	{
-		return !mut(left, right);
+		return !VUtlValuesEqual(left, right);
 	}
 
 	internal unsafe static double ReadUnits(CRC_Units* units)
@@ -385,24 +385,24 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotCalcMessageEqual(CRC_CalcMessage* left, CRC_CalcMessage* right)
 	{
-		return !mub(left, right);
+		return !CalcMessagesEqual(left, right);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNotInspectorEqual(CRC_Inspector* left, CRC_Inspector* right)
 	{
-		return !mus(left, right);
+		return !InspectorsEqual(left, right);
 	}
 
 	internal unsafe static CRC_Steel.net_steel* GetNetSteelBegin(CRC_Steel.net_steel* steel)
 	{
-		mrl((ATL.AtlElement*)steel);
+		CreateAtlElement((ATL.AtlElement*)steel);
 		return steel;
 	}
 
 	internal unsafe static void ReleaseNetSteel(CRC_Steel.net_steel* steel)
 	{
-		mrk((ATL.AtlElement*)steel);
+		DestroyAtlElement((ATL.AtlElement*)steel);
 	}
 
 	internal unsafe static void ReleaseStdHx(ListRow* row)
@@ -921,5 +921,720 @@ internal partial class Module1
 	{
 		kem(result, *(long*)pox((NetBaseRecordVectorBase*)vector), (std._Container_base0*)ker((NetBaseRecordVectorBase*)vector));
 		return result;
+	}
+
+	internal unsafe static int jne(CRC_CL_Slenderness* slenderness)
+	{
+		return *(int*)slenderness;
+	}
+
+	internal unsafe static int jnf(CRC_CL_Slenderness* slenderness)
+	{
+		return *(int*)((long)slenderness + 4L);
+	}
+
+	internal unsafe static bool jnl(CRC_CL_Slenderness* slenderness)
+	{
+		return *(byte*)((long)slenderness + 8L) != 0;
+	}
+
+	internal unsafe static bool jnm(CRC_CL_Slenderness* slenderness)
+	{
+		return *(byte*)((long)slenderness + 9L) != 0;
+	}
+
+	internal unsafe static void joc(CEC_CL_Slenderness* target)
+	{
+		DestroySlenderness((CRC_CL_Slenderness*)target);
+	}
+
+	internal unsafe static void joh(CPN_CL_Slenderness* target)
+	{
+		DestroySlenderness((CRC_CL_Slenderness*)target);
+	}
+
+	internal unsafe static void jom(CSN_CL_Slenderness* target)
+	{
+		DestroySlenderness((CRC_CL_Slenderness*)target);
+	}
+
+	internal unsafe static void jor(CIS_CL_Slenderness* target)
+	{
+		DestroySlenderness((CRC_CL_Slenderness*)target);
+	}
+
+	internal unsafe static void jow(CBS_CL_Slenderness* target)
+	{
+		DestroySlenderness((CRC_CL_Slenderness*)target);
+	}
+
+	internal unsafe static void jpb(CNS_CL_Slenderness* target)
+	{
+		DestroySlenderness((CRC_CL_Slenderness*)target);
+	}
+
+	internal unsafe static void jpg(CAC_CL_Slenderness* target)
+	{
+		DestroySlenderness((CRC_CL_Slenderness*)target);
+	}
+
+	internal unsafe static void jpl(CEH_CL_Slenderness* target)
+	{
+		DestroySlenderness((CRC_CL_Slenderness*)target);
+	}
+
+	internal unsafe static void jpq(CEN1992_CL_Slenderness* target)
+	{
+		DestroySlenderness((CRC_CL_Slenderness*)target);
+	}
+
+	// A vector is its first, last and end pointers. push_back: a full vector moves its elements
+	// into new storage of max(count + 1, capacity + capacity / 2) elements; gives the new last slot.
+	internal unsafe static void* ReserveSlot(long* vector, long size)
+	{
+		if (vector[1] == vector[2])
+		{
+			long count = (vector[1] - vector[0]) / size;
+			long capacity = (vector[2] - vector[0]) / size;
+			long grown = capacity + capacity / 2L;
+			if (grown < count + 1L)
+			{
+				grown = count + 1L;
+			}
+			long storage = (long)@new((ulong)(grown * size));
+			if (count != 0L)
+			{
+				System.Buffer.MemoryCopy((void*)vector[0], (void*)storage, grown * size, count * size);
+			}
+			FreeVectorStorage(vector);
+			vector[0] = storage;
+			vector[1] = storage + count * size;
+			vector[2] = storage + grown * size;
+		}
+		void* slot = (void*)vector[1];
+		vector[1] += size;
+		return slot;
+	}
+
+	// _Tidy: frees the storage and leaves the vector empty.
+	internal unsafe static void FreeVectorStorage(long* vector)
+	{
+		if (vector[0] != 0L)
+		{
+			delete((void*)vector[0]);
+			vector[0] = 0L;
+			vector[1] = 0L;
+			vector[2] = 0L;
+		}
+	}
+
+	// Copy assignment of a vector whose elements are plain bytes: storage of exactly the source's size when it does not fit.
+	internal unsafe static void AssignVectorBytes(long* target, long* source)
+	{
+		long bytes = source[1] - source[0];
+		if (target[2] - target[0] < bytes)
+		{
+			FreeVectorStorage(target);
+			target[0] = (long)@new((ulong)bytes);
+			target[2] = target[0] + bytes;
+		}
+		if (bytes != 0L)
+		{
+			System.Buffer.MemoryCopy((void*)source[0], (void*)target[0], bytes, bytes);
+		}
+		target[1] = target[0] + bytes;
+	}
+
+	internal unsafe static void jxl(IntVector* target, IntVector* source)
+	{
+		if (target != source)
+		{
+			AssignVectorBytes((long*)target, (long*)source);
+		}
+	}
+
+	internal unsafe static void jub(std.he* message)
+	{
+		*(long*)message = 0L;
+		*(long*)((long)message + 8L) = 0L;
+		*(long*)((long)message + 16L) = 0L;
+	}
+
+	internal unsafe static void jub(std.he* message, std.he* source)
+	{
+		jub(message);
+		AssignVectorBytes((long*)message, (long*)source);
+	}
+
+	internal unsafe static void jtz(std.he* message, std.he* source)
+	{
+		AssignStdHeCopy(message, source);
+	}
+
+	internal unsafe static void kbh(std.he* target, std.he* source)
+	{
+		AssignVectorBytes((long*)target, (long*)source);
+	}
+
+	internal unsafe static void kbh(std.he* target, std.he* source, AllocatorTag tag)
+	{
+		kaz(target);
+		System.Buffer.MemoryCopy((void*)source, (void*)target, 24L, 24L);
+		jub(source);
+	}
+
+	internal unsafe static void kav(std.no* vector, std.nm* allocator)
+	{
+	}
+
+	internal unsafe static void kax(std.no* vector, std.nq* allocator)
+	{
+	}
+
+	internal unsafe static void kaz(std.he* vector)
+	{
+		FreeVectorStorage((long*)vector);
+	}
+
+	internal unsafe static void* kaj(std.nl* vector)
+	{
+		return (void*)((long)vector + 8L);
+	}
+
+	internal unsafe static void* kak(std.nl* vector)
+	{
+		return (void*)vector;
+	}
+
+	internal unsafe static MessageBase.MessageBaseMember** pns(std.no* vector)
+	{
+		return (MessageBase.MessageBaseMember**)vector;
+	}
+
+	internal unsafe static MessageBase.MessageBaseMember** pnr(std.no* vector)
+	{
+		return (MessageBase.MessageBaseMember**)((long)vector + 8L);
+	}
+
+	internal unsafe static void* kas(std.no* vector)
+	{
+		return (void*)vector;
+	}
+
+	internal unsafe static void kau(std.no* vector)
+	{
+	}
+
+	internal unsafe static void kbc(std.he* vector, long first, long last)
+	{
+	}
+
+	internal unsafe static void kam(std.hk* result, long element, std._Container_base0* container)
+	{
+		*(long*)result = element;
+	}
+
+	internal unsafe static bool IsCjIteratorEqual(std.cj* left, std.cj* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static bool IsHiIteratorEqual(std.hi* left, std.hi* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static CRC_CF_SoilParam** pny(std.nr* vector)
+	{
+		return (CRC_CF_SoilParam**)vector;
+	}
+
+	internal unsafe static CRC_CF_SoilParam** pnx(std.nr* vector)
+	{
+		return (CRC_CF_SoilParam**)((long)vector + 8L);
+	}
+
+	internal unsafe static CRC_CF_SoilParam** kbl(std.nr* vector)
+	{
+		return (CRC_CF_SoilParam**)vector;
+	}
+
+	internal unsafe static CRC_CF_SoilParam** kbk(std.nr* vector)
+	{
+		return (CRC_CF_SoilParam**)((long)vector + 8L);
+	}
+
+	internal unsafe static void kbn(std.nr* vector)
+	{
+	}
+
+	internal unsafe static void kbr(std.hl* vector, long first, long last)
+	{
+	}
+
+	internal unsafe static CRC_CF_SoilParam* GetSoilParamAt(std.hl* vector, ulong index)
+	{
+		return (CRC_CF_SoilParam*)(*(long*)pny((std.nr*)vector) + (long)(index * 56UL));
+	}
+
+	internal unsafe static NSoilDB.SSoilLayer** poc(std.nu* vector)
+	{
+		return (NSoilDB.SSoilLayer**)vector;
+	}
+
+	internal unsafe static NSoilDB.SSoilLayer** pob(std.nu* vector)
+	{
+		return (NSoilDB.SSoilLayer**)((long)vector + 8L);
+	}
+
+	internal unsafe static NSoilDB.SSoilLayer** kbu(std.nu* vector)
+	{
+		return (NSoilDB.SSoilLayer**)((long)vector + 8L);
+	}
+
+	internal unsafe static void kbx(std.nu* vector)
+	{
+	}
+
+	internal unsafe static void kcb(std.hn* vector, long first, long last)
+	{
+	}
+
+	internal unsafe static bool IsDiIteratorEqual(std.di* left, std.di* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static void InitDiIterator(std.di* result, BM_PTD_ZONE* element, std._Container_base0* container)
+	{
+		*(long*)result = (long)element;
+	}
+
+	internal unsafe static BM_PTD_ZONE** kcg(std.oo* vector)
+	{
+		return (BM_PTD_ZONE**)vector;
+	}
+
+	internal unsafe static BM_PTD_ZONE** kcf(std.oo* vector)
+	{
+		return (BM_PTD_ZONE**)((long)vector + 8L);
+	}
+
+	internal unsafe static void* kch(std.oo* vector)
+	{
+		return (void*)vector;
+	}
+
+	internal unsafe static void ClearZoneStorage(std.hx* vector)
+	{
+		FreeVectorStorage((long*)vector);
+	}
+
+	internal unsafe static void kck(std.hx* vector)
+	{
+		FreeVectorStorage((long*)vector);
+	}
+
+	internal unsafe static void kcj(std.hx* vector, BM_PTD_ZONE* element)
+	{
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L), 24L, 24L);
+	}
+
+	internal unsafe static bool IsHyIteratorEqual(std.hy* left, std.hy* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static std.hy* AdvanceHyIterator(std.hy* iterator)
+	{
+		*(long*)iterator += 24L;
+		return iterator;
+	}
+
+	internal unsafe static ListRow* kcn(std.hy* iterator)
+	{
+		return (ListRow*)(*(long*)iterator);
+	}
+
+	internal unsafe static void kco(std.hz* result, long element, std._Container_base0* container)
+	{
+		*(long*)result = element;
+	}
+
+	internal unsafe static ListRow** kcq(std.RowVectorBase* vector)
+	{
+		return (ListRow**)vector;
+	}
+
+	internal unsafe static ListRow** kcp(std.RowVectorBase* vector)
+	{
+		return (ListRow**)((long)vector + 8L);
+	}
+
+	internal unsafe static void* kcr(std.RowVectorBase* vector)
+	{
+		return (void*)vector;
+	}
+
+	internal unsafe static void kcs(std.RowVectorBase* vector)
+	{
+	}
+
+	internal unsafe static void kct(std.RowVector* vector, long first, long last)
+	{
+		for (long row = first; row != last; row += 24L)
+		{
+			FreeVectorStorage((long*)row);
+		}
+	}
+
+	internal unsafe static void kcu(OutlineNode* vector, ListRow* element)
+	{
+		long* slot = (long*)ReserveSlot((long*)vector, 24L);
+		jub((std.he*)slot);
+		AssignVectorBytes(slot, (long*)element);
+	}
+
+	internal unsafe static bool IsIbIteratorEqual(std.ib* left, std.ib* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static std.ib* AdvanceIbIterator(std.ib* iterator)
+	{
+		*(long*)iterator += 24L;
+		return iterator;
+	}
+
+	internal unsafe static Ribbon* kcx(std.ib* iterator)
+	{
+		return (Ribbon*)(*(long*)iterator);
+	}
+
+	internal unsafe static void kcy(std.ic* result, long element, std._Container_base0* container)
+	{
+		*(long*)result = element;
+	}
+
+	internal unsafe static Ribbon** kda(std.RibbonVectorBase* vector)
+	{
+		return (Ribbon**)vector;
+	}
+
+	internal unsafe static Ribbon** kcz(std.RibbonVectorBase* vector)
+	{
+		return (Ribbon**)((long)vector + 8L);
+	}
+
+	internal unsafe static void* kdb(std.RibbonVectorBase* vector)
+	{
+		return (void*)vector;
+	}
+
+	internal unsafe static void kdc(std.RibbonVectorBase* vector)
+	{
+	}
+
+	internal unsafe static void kdd(std.RibbonVector* vector, long first, long last)
+	{
+		for (long ribbon = first; ribbon != last; ribbon += 24L)
+		{
+			FreeVectorStorage((long*)ribbon);
+		}
+	}
+
+	internal unsafe static void kde(OutlineRow* vector, Ribbon* element)
+	{
+		long* slot = (long*)ReserveSlot((long*)vector, 24L);
+		jub((std.he*)slot);
+		jxl((IntVector*)slot, (IntVector*)element);
+	}
+
+	internal unsafe static bool IsIgIteratorEqual(std.ig* left, std.ig* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static std.ig* AdvanceIgIterator(std.ig* iterator)
+	{
+		*(long*)iterator += 24L;
+		return iterator;
+	}
+
+	internal unsafe static CRC_BM_LongBarCol* kdh(std.ig* iterator)
+	{
+		return (CRC_BM_LongBarCol*)(*(long*)iterator);
+	}
+
+	internal unsafe static void kdi(std.ih* result, long element, std._Container_base0* container)
+	{
+		*(long*)result = element;
+	}
+
+	internal unsafe static CRC_BM_LongBarCol** kdk(std.ox* vector)
+	{
+		return (CRC_BM_LongBarCol**)vector;
+	}
+
+	internal unsafe static CRC_BM_LongBarCol** kdj(std.ox* vector)
+	{
+		return (CRC_BM_LongBarCol**)((long)vector + 8L);
+	}
+
+	internal unsafe static void* kdl(std.ox* vector)
+	{
+		return (void*)vector;
+	}
+
+	internal unsafe static void kdm(std.ox* vector)
+	{
+	}
+
+	internal unsafe static void kdn(std.ii* vector, long first, long last)
+	{
+	}
+
+	internal unsafe static void kdo(std.ii* vector, CRC_BM_LongBarCol* element)
+	{
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L), 24L, 24L);
+	}
+
+	internal unsafe static bool IsIkIteratorEqual(std.ik* left, std.ik* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static std.ik* AdvanceIkIterator(std.ik* iterator)
+	{
+		*(long*)iterator += 24L;
+		return iterator;
+	}
+
+	internal unsafe static CRC_BM_LongBarDiam* kdr(std.ik* iterator)
+	{
+		return (CRC_BM_LongBarDiam*)(*(long*)iterator);
+	}
+
+	internal unsafe static void kds(std.il* result, long element, std._Container_base0* container)
+	{
+		*(long*)result = element;
+	}
+
+	internal unsafe static CRC_BM_LongBarDiam** kdu(std.oz* vector)
+	{
+		return (CRC_BM_LongBarDiam**)vector;
+	}
+
+	internal unsafe static CRC_BM_LongBarDiam** kdt(std.oz* vector)
+	{
+		return (CRC_BM_LongBarDiam**)((long)vector + 8L);
+	}
+
+	internal unsafe static void* kdv(std.oz* vector)
+	{
+		return (void*)vector;
+	}
+
+	internal unsafe static void kdw(std.oz* vector)
+	{
+	}
+
+	internal unsafe static void kdx(std.im* vector, long first, long last)
+	{
+	}
+
+	internal unsafe static void kdy(std.im* vector, CRC_BM_LongBarDiam* element)
+	{
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L), 24L, 24L);
+	}
+
+	internal unsafe static bool IsIoIteratorEqual(std.io* left, std.io* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static std.io* AdvanceIoIterator(std.io* iterator)
+	{
+		*(long*)iterator += 16L;
+		return iterator;
+	}
+
+	internal unsafe static CRC_BM_LongBarLayer* keb(std.io* iterator)
+	{
+		return (CRC_BM_LongBarLayer*)(*(long*)iterator);
+	}
+
+	internal unsafe static void kec(std.ip* result, long element, std._Container_base0* container)
+	{
+		*(long*)result = element;
+	}
+
+	internal unsafe static CRC_BM_LongBarLayer** kee(std.pb* vector)
+	{
+		return (CRC_BM_LongBarLayer**)vector;
+	}
+
+	internal unsafe static CRC_BM_LongBarLayer** ked(std.pb* vector)
+	{
+		return (CRC_BM_LongBarLayer**)((long)vector + 8L);
+	}
+
+	internal unsafe static void* kef(std.pb* vector)
+	{
+		return (void*)vector;
+	}
+
+	internal unsafe static void keg(std.pb* vector)
+	{
+	}
+
+	internal unsafe static void keh(std.iq* vector, long first, long last)
+	{
+	}
+
+	internal unsafe static void kei(std.iq* vector, CRC_BM_LongBarLayer* element)
+	{
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 16L), 16L, 16L);
+	}
+
+	internal unsafe static bool IsIuIteratorEqual(std.iu* left, std.iu* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static std.iu* AdvanceIuIterator(std.iu* iterator)
+	{
+		*(long*)iterator += (long)sizeof(CRC_NetBaseRecord);
+		return iterator;
+	}
+
+	internal unsafe static CRC_NetBaseRecord* GetNetBaseRecord(std.iu* iterator)
+	{
+		return (CRC_NetBaseRecord*)(*(long*)iterator);
+	}
+
+	internal unsafe static void kem(NetRecordVector* result, long element, std._Container_base0* container)
+	{
+		*(long*)result = element;
+	}
+
+	internal unsafe static CRC_NetBaseRecord** poy(NetBaseRecordVectorBase* vector)
+	{
+		return (CRC_NetBaseRecord**)vector;
+	}
+
+	internal unsafe static CRC_NetBaseRecord** pox(NetBaseRecordVectorBase* vector)
+	{
+		return (CRC_NetBaseRecord**)((long)vector + 8L);
+	}
+
+	internal unsafe static void* ker(NetBaseRecordVectorBase* vector)
+	{
+		return (void*)vector;
+	}
+
+	internal unsafe static void ket(NetBaseRecordVectorBase* vector)
+	{
+	}
+
+	internal unsafe static void DeallocateNetBaseRecordRange(NetBaseRecordVector* vector, CRC_NetBaseRecord* first, CRC_NetBaseRecord* last)
+	{
+	}
+
+	internal unsafe static bool IteratorEquals(ObjectIterator* left, ObjectIterator* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static ObjectIterator* AdvanceIterator(ObjectIterator* iterator)
+	{
+		*(long*)iterator += 24L;
+		return iterator;
+	}
+
+	internal unsafe static CRC_Steel.net_steel* ReadIteratorTarget(ObjectIterator* iterator)
+	{
+		return (CRC_Steel.net_steel*)(*(long*)iterator);
+	}
+
+	internal unsafe static void ConstructSteelVector(ObjectVectorHandle* result, CRC_Steel.net_steel* element, std._Container_base0* container)
+	{
+		*(long*)result = (long)element;
+	}
+
+	internal unsafe static CRC_Steel.net_steel** GetSteelElementsPointer(SteelVectorBase* vector)
+	{
+		return (CRC_Steel.net_steel**)vector;
+	}
+
+	internal unsafe static CRC_Steel.net_steel** kfa(SteelVectorBase* vector)
+	{
+		return (CRC_Steel.net_steel**)((long)vector + 8L);
+	}
+
+	internal unsafe static std.SteelVectorProxy* GetSteelVectorProxy(SteelVectorBase* vector)
+	{
+		return (std.SteelVectorProxy*)vector;
+	}
+
+	internal unsafe static void ReleaseSteelVectorBase(SteelVectorBase* vector)
+	{
+	}
+
+	internal unsafe static void DeallocateSteelRange(SteelRange* vector, CRC_Steel.net_steel* first, CRC_Steel.net_steel* last)
+	{
+	}
+
+	internal unsafe static void kff(SteelRange* vector, CRC_Steel.net_steel* element)
+	{
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L), 24L, 24L);
+	}
+
+	internal unsafe static bool DiameterIteratorEquals(ObjectIteratorWrapper* left, ObjectIteratorWrapper* right)
+	{
+		return *(long*)left == *(long*)right;
+	}
+
+	internal unsafe static void ConstructDiameterIterator(ObjectIteratorWrapper* result, CRC_Steel.CDiam* element, std._Container_base0* container)
+	{
+		*(long*)result = (long)element;
+	}
+
+	internal unsafe static CRC_Steel.CDiam** GetDiameterBeginPointer(DiameterVectorBase* vector)
+	{
+		return (CRC_Steel.CDiam**)vector;
+	}
+
+	internal unsafe static CRC_Steel.CDiam** ppf(DiameterVectorBase* vector)
+	{
+		return (CRC_Steel.CDiam**)((long)vector + 8L);
+	}
+
+	internal unsafe static CRC_Steel.CDiam** kfj(DiameterVectorBase* vector)
+	{
+		return (CRC_Steel.CDiam**)((long)vector + 8L);
+	}
+
+	internal unsafe static DiameterVectorData* GetDiameterVectorData(DiameterVectorBase* vector)
+	{
+		return (DiameterVectorData*)vector;
+	}
+
+	internal unsafe static void ReleaseDiameterVectorBase(DiameterVectorBase* vector)
+	{
+	}
+
+	internal unsafe static void DeallocateDiameterRange(DiameterVector* vector, CRC_Steel.CDiam* first, CRC_Steel.CDiam* last)
+	{
+	}
+
+	internal unsafe static void ClearDiameterVector(DiameterVector* vector)
+	{
+		FreeVectorStorage((long*)vector);
+	}
+
+	internal unsafe static void kft(DiameterVector* vector)
+	{
+		FreeVectorStorage((long*)vector);
 	}
 }

@@ -74,13 +74,13 @@ internal struct CRC_BM_DowelBarsOptionsData
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_BM_LongBarCol
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 56), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_CF_SoilParam
 {
     private long data;
@@ -110,7 +110,7 @@ internal struct CRC_CalcMessage
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 40), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_DataClient
 {
     private long data;
@@ -248,7 +248,7 @@ internal struct CfGrid
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 64), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ClDim
 {
     private long data;
@@ -391,13 +391,13 @@ internal struct CRC_Steel
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct net_steel
     {
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 40), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct CDiam
     {
         private long data;
@@ -410,7 +410,7 @@ internal struct CRC_Steel
     }
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 128), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_CL_Slenderness
 {
     private long data;
@@ -426,13 +426,13 @@ internal struct AtlAllocatorStorage
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 96), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct BAR_SEC
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct BM_PTD_ZONE
 {
     private long data;
@@ -444,7 +444,7 @@ internal struct ButtonGlyph
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 128), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CAC_CL_Slenderness
 {
     private long data;
@@ -474,7 +474,7 @@ internal struct CBA_Steel
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 128), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CBS_CL_Slenderness
 {
     private long data;
@@ -504,13 +504,13 @@ internal struct CEB_Steel
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 128), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CEC_CL_Slenderness
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 128), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CEH_CL_Slenderness
 {
     private long data;
@@ -528,7 +528,7 @@ internal struct CEI_Steel
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 128), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CEN1992_CL_Slenderness
 {
     private long data;
@@ -546,7 +546,7 @@ internal struct CGB_Steel
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 128), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CIS_CL_Slenderness
 {
     private long data;
@@ -564,7 +564,7 @@ internal struct CNE_Steel
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 128), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CNS_CL_Slenderness
 {
     private long data;
@@ -576,7 +576,7 @@ internal struct CNS_Steel
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 128), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CPN_CL_Slenderness
 {
     private long data;
@@ -588,13 +588,13 @@ internal struct CPN_Steel
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_BM_LongBarDiam
 {
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 16), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CRC_BM_LongBarLayer
 {
     private long data;
@@ -636,7 +636,7 @@ internal struct CRC_Units
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 128), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct CSN_CL_Slenderness
 {
     private long data;
@@ -756,7 +756,7 @@ internal struct IntVectorStorage
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct ListRow
 {
     private long data;
@@ -822,7 +822,7 @@ internal struct ObjectVectorHandle
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct Ribbon
 {
     private long data;
@@ -840,7 +840,7 @@ internal struct SplitPane
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct SteelRange
 {
     private long data;
@@ -888,12 +888,12 @@ internal struct hw
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct MessageBase
 {
     private long data;
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 72), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct MessageBaseMember
     {
         private long data;
@@ -966,7 +966,7 @@ internal struct IntAllocator
     private long data;
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+[StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
 internal struct NetBaseRecordVector
 {
     private long data;
@@ -1175,7 +1175,7 @@ namespace NSoilDB
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 272), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct SSoilLayer
     {
         private long data;
@@ -1262,13 +1262,13 @@ namespace std
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct nl
     {
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct no
     {
         private long data;
@@ -1280,37 +1280,37 @@ namespace std
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct nr
     {
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct nu
     {
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct oo
     {
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct ox
     {
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct oz
     {
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct pb
     {
         private long data;
@@ -1928,7 +1928,7 @@ namespace std
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct he
     {
         private long data;
@@ -1940,7 +1940,7 @@ namespace std
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct hj
     {
         private long data;
@@ -1952,13 +1952,13 @@ namespace std
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct hl
     {
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct hn
     {
         private long data;
@@ -1970,7 +1970,7 @@ namespace std
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct hx
     {
         private long data;
@@ -2012,7 +2012,7 @@ namespace std
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct ii
     {
         private long data;
@@ -2030,7 +2030,7 @@ namespace std
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct im
     {
         private long data;
@@ -2048,7 +2048,7 @@ namespace std
         private long data;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
+    [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
     internal struct iq
     {
         private long data;
