@@ -990,17 +990,12 @@ internal partial class Module1
 
 	// A vector is its first, last and end pointers. push_back: a full vector moves its elements
 	// into new storage of max(count + 1, capacity + capacity / 2) elements; gives the new last slot.
-	internal unsafe static void* ReserveSlot(long* vector, long size)
+	internal unsafe static void* ReserveSlot(long* vector, long size, ulong capacity)
 	{
 		if (vector[1] == vector[2])
 		{
 			long count = (vector[1] - vector[0]) / size;
-			long capacity = (vector[2] - vector[0]) / size;
-			long grown = capacity + capacity / 2L;
-			if (grown < count + 1L)
-			{
-				grown = count + 1L;
-			}
+			long grown = (long)capacity;
 			long storage = (long)@new((ulong)(grown * size));
 			if (count != 0L)
 			{
@@ -1237,7 +1232,7 @@ internal partial class Module1
 
 	internal unsafe static void kcj(std.hx* vector, BM_PTD_ZONE* element)
 	{
-		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L), 24L, 24L);
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L, ComputeGrowthCapacity((std.ZoneVector*)vector, CountHxFirstSpan((std.ZoneVector*)vector) + 1ul)), 24L, 24L);
 	}
 
 	internal unsafe static bool IsHyIteratorEqual(std.hy* left, std.hy* right)
@@ -1290,7 +1285,8 @@ internal partial class Module1
 
 	internal unsafe static void kcu(OutlineNode* vector, ListRow* element)
 	{
-		long* slot = (long*)ReserveSlot((long*)vector, 24L);
+		EnsureIaCapacity((std.RowVector*)vector, 1ul);
+		long* slot = (long*)ReserveSlot((long*)vector, 24L, 0ul);
 		jub((std.he*)slot);
 		AssignVectorBytes(slot, (long*)element);
 	}
@@ -1345,7 +1341,8 @@ internal partial class Module1
 
 	internal unsafe static void kde(OutlineRow* vector, Ribbon* element)
 	{
-		long* slot = (long*)ReserveSlot((long*)vector, 24L);
+		EnsureIeCapacity((std.RibbonVector*)vector, 1ul);
+		long* slot = (long*)ReserveSlot((long*)vector, 24L, 0ul);
 		jub((std.he*)slot);
 		jxl((IntVector*)slot, (IntVector*)element);
 	}
@@ -1396,7 +1393,7 @@ internal partial class Module1
 
 	internal unsafe static void kdo(std.ii* vector, CRC_BM_LongBarCol* element)
 	{
-		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L), 24L, 24L);
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L, GrowIiCapacity((std.LongBarColVector*)vector, CountIiFirstSpan((std.LongBarColVector*)vector) + 1ul)), 24L, 24L);
 	}
 
 	internal unsafe static bool IsIkIteratorEqual(std.ik* left, std.ik* right)
@@ -1445,7 +1442,7 @@ internal partial class Module1
 
 	internal unsafe static void kdy(std.im* vector, CRC_BM_LongBarDiam* element)
 	{
-		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L), 24L, 24L);
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L, GrowImCapacity((std.LongBarDiamVector*)vector, CountImFirstSpan((std.LongBarDiamVector*)vector) + 1ul)), 24L, 24L);
 	}
 
 	internal unsafe static bool IsIoIteratorEqual(std.io* left, std.io* right)
@@ -1494,7 +1491,7 @@ internal partial class Module1
 
 	internal unsafe static void kei(std.iq* vector, CRC_BM_LongBarLayer* element)
 	{
-		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 16L), 16L, 16L);
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 16L, GrowIqCapacity((std.LongBarLayerVector*)vector, CountIqFirstSpan((std.LongBarLayerVector*)vector) + 1ul)), 16L, 16L);
 	}
 
 	internal unsafe static bool IsIuIteratorEqual(std.iu* left, std.iu* right)
@@ -1587,7 +1584,7 @@ internal partial class Module1
 
 	internal unsafe static void kff(SteelRange* vector, CRC_Steel.net_steel* element)
 	{
-		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L), 24L, 24L);
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L, GrowIyCapacity((SteelRange*)vector, CountIyFirstSpan((SteelRange*)vector) + 1ul)), 24L, 24L);
 	}
 
 	internal unsafe static bool DiameterIteratorEquals(ObjectIteratorWrapper* left, ObjectIteratorWrapper* right)
