@@ -71,7 +71,6 @@ public unsafe class Module1_2Tests
         Assert.Equal(0UL, Module1.CountStdHn((std.hn*)layers));
     }
 
-    // Needs src/bdatNet/Module1.cs (pnu, MessageNotEqual, ForwardMessage*); runs here on src/TemporaryBridge.cs.
     [Fact]
     public void Job5_CalculationMessagesCopyMoveAssignAndClear()
     {
