@@ -437,7 +437,7 @@ internal partial class Module1
 
 	internal unsafe static ulong CountStdHj(std.hj* vector)
 	{
-		return (ulong)((*(long*)kaj((std.nl*)vector) - *(long*)kak((std.nl*)vector)) / 248L);
+		return (ulong)((*(long*)kaj((std.nl*)vector) - *(long*)kak((std.nl*)vector)) / 96L);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

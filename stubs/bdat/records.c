@@ -10,6 +10,7 @@
 #define STEEL 632         /* CRC_Steel */
 #define SL_DETAIL 440     /* CRC_SL_DetOptionsData */
 #define SL_CALC 208       /* CRC_SL_CalOptionsData */
+#define NET_BASE 112      /* CRC_NetBaseRecord */
 #define RECORD 8          /* the other records compared here */
 
 static void *assign(void *self, const void *source, size_t size)
@@ -30,7 +31,7 @@ void *AssignSteel(void *self, const void *source) { return assign(self, source, 
 void DestroySteel(void *self) { (void)self; }
 unsigned char SteelsEqual(const void *a, const void *b) { return equal(a, b, STEEL); }
 unsigned char SteelParamsEqual(const void *a, const void *b) { return equal(a, b, RECORD); }
-unsigned char NetBaseRecordsEqual(const void *a, const void *b) { return equal(a, b, RECORD); }
+unsigned char NetBaseRecordsEqual(const void *a, const void *b) { return equal(a, b, NET_BASE); }
 
 /* CRC_Steel::CDiam(double, int) (40 bytes): the double, then the int, the rest zero. */
 void *CreateDiameter_unnamed(void *self, double diameter, int count)

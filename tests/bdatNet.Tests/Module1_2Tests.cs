@@ -69,6 +69,7 @@ public unsafe class Module1_2Tests
         Assert.Equal(5L, *(long*)Module1.GetSoilLayerAt((std.hn*)layers, 1));
         Module1.ClearStdHn((std.hn*)layers);
         Assert.Equal(0UL, Module1.CountStdHn((std.hn*)layers));
+        Assert.Equal(2UL, Module1.CountStdHj((std.hj*)Vector(96, 6, 7)));
     }
 
     [Fact]

@@ -29,6 +29,8 @@ public unsafe class RecordTests
         Assert.DoesNotContain(true, Differ(a, b));
         a[0] = 1;
         Assert.DoesNotContain(false, Differ(a, b));
+        a[0] = 0; a[111] = 1;
+        Assert.True(Module1.NetBaseRecordsDiffer((CRC_NetBaseRecord*)a, (CRC_NetBaseRecord*)b));
     }
 
     [Fact]
