@@ -1,8 +1,9 @@
-/* Stand-in for the engine's record functions that Module1.2.cs calls (the design engine's native
- * code, not in these files): option, grid, soil, slenderness, map, drawing, value, message and
- * inspector comparisons; slenderness assign/destroy; data client and column dim destroy; dim assign.
- * Comparing a record compares its bytes and assigning copies them, with the record's Size from
- * src/PRINOREL_3DxApp/ChelperTypedefs.cs; destroying frees what the record owns (nothing here). */
+/* Stand-in for the engine's record functions that src/Module1.ComparisonsAndVectors.cs calls
+ * (the design engine's native code, not in these files): option, grid, soil, slenderness, map,
+ * drawing, value, message and inspector comparisons; slenderness assign/destroy; data client and
+ * column dim destroy; dim assign. Comparing a record compares its bytes and assigning copies them,
+ * with the record's Size from src/ChelperTypedefs.cs; destroying frees what the record owns
+ * (nothing here). */
 #include <string.h>
 
 #define EQUAL(name, size) \

@@ -1,7 +1,7 @@
-/* Stand-in for the design engine's record functions that src/Module1.cs calls (concrete, steel
- * and design-option records; the native half of bdat is not in these files). Copying and
+/* Stand-in for the design engine's record functions that src/Module1.Records.cs calls (concrete,
+ * steel and design-option records; the native half of bdat is not in these files). Copying and
  * comparing a record copies and compares its bytes, its size being the Size that
- * src/PRINOREL_3DxApp/ChelperTypedefs.cs gives its type; destroying frees what the record owns
+ * src/ChelperTypedefs.cs gives its type; destroying frees what the record owns
  * (these records are flat: nothing); a Create* sets the record's bytes from its arguments. */
 #include <stdlib.h>
 #include <string.h>

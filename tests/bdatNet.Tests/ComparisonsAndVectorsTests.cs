@@ -1,7 +1,7 @@
 using Xunit;
 
-// Module1.2.cs: engine vectors, calculation messages, comparisons, slenderness, pattern match, values.
-public unsafe class Module1_2Tests
+// Module1.ComparisonsAndVectors.cs: engine vectors, calculation messages, comparisons, slenderness, pattern match, values.
+public unsafe class ComparisonsAndVectorsTests
 {
     static long* Vector(long elementSize, params long[] firstWords)
     {
@@ -14,7 +14,7 @@ public unsafe class Module1_2Tests
     }
 
     [Fact]
-    public void Job4_ZoneVectorAddsIteratesAndReleases()
+    public void ZoneVectorAddsIteratesAndReleases()
     {
         long* row = stackalloc long[3] { 0, 0, 0 };
         long* zone = stackalloc long[3] { 7, 0, 0 };
@@ -73,7 +73,7 @@ public unsafe class Module1_2Tests
     }
 
     [Fact]
-    public void Job5_CalculationMessagesCopyMoveAssignAndClear()
+    public void CalculationMessagesCopyMoveAssignAndClear()
     {
         long* source = Vector(72, 11, 12);
         long* copy = stackalloc long[3];
@@ -103,7 +103,7 @@ public unsafe class Module1_2Tests
     }
 
     [Fact]
-    public void Job6_ComparisonsAnswerWhetherRecordsDiffer()
+    public void ComparisonsAnswerWhetherRecordsDiffer()
     {
         long* x = stackalloc long[16];
         long* y = stackalloc long[16];
@@ -121,7 +121,7 @@ public unsafe class Module1_2Tests
     }
 
     [Fact]
-    public void Job10_ColumnSlendernessStatusFlagsAssignAndRelease()
+    public void ColumnSlendernessStatusFlagsAssignAndRelease()
     {
         byte* s = (byte*)Module1.@new(128);
         for (int i = 0; i < 128; i++) s[i] = 0;
@@ -152,13 +152,13 @@ public unsafe class Module1_2Tests
     }
 
     [Fact]
-    public void Job11_PatternMatchesAnywhereInTheText() => Assert.True(Matches("C30/37 beam", @"\d+/\d+"));
+    public void PatternMatchesAnywhereInTheText() => Assert.True(Matches("C30/37 beam", @"\d+/\d+"));
 
     [Fact]
     public void PatternThatDoesNotMatchAnswersFalse() => Assert.False(Matches("C30/37 beam", "^beam"));
 
     [Fact]
-    public void Job12_ValuesAndDims()
+    public void ValuesAndDims()
     {
         double units = 2.5;
         int count = 7;
