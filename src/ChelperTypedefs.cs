@@ -1263,7 +1263,7 @@ namespace std
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 24), NativeCppClass, MiscellaneousBits(65), DebugInfoInPDB]
-    internal struct nl
+    internal struct BarSecVectorBase
     {
         private long data;
     }

@@ -437,7 +437,7 @@ internal partial class Module1
 
 	internal unsafe static ulong CountStdHj(std.hj* vector)
 	{
-		return (ulong)((*(long*)kaj((std.nl*)vector) - *(long*)kak((std.nl*)vector)) / 96L);
+		return (ulong)((*(long*)GetBarSecLast((std.BarSecVectorBase*)vector) - *(long*)GetBarSecFirst((std.BarSecVectorBase*)vector)) / 96L);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -608,20 +608,20 @@ internal partial class Module1
 
 	internal unsafe static void ClearStdIa(std.RowVector* vector)
 	{
-		kcs((std.RowVectorBase*)vector);
-		kct(vector, *(long*)kcq((std.RowVectorBase*)vector), *(long*)kcp((std.RowVectorBase*)vector));
-		*(long*)kcp((std.RowVectorBase*)vector) = *(long*)kcq((std.RowVectorBase*)vector);
+		ReleaseRowVectorBase((std.RowVectorBase*)vector);
+		DeallocateRowRange(vector, *(long*)GetBeginPointerOq((std.RowVectorBase*)vector), *(long*)GetSlotLast((std.RowVectorBase*)vector));
+		*(long*)GetSlotLast((std.RowVectorBase*)vector) = *(long*)GetBeginPointerOq((std.RowVectorBase*)vector);
 	}
 
 	internal unsafe static std.hz* CopyStdIaFirst(std.RowVector* vector, std.hz* result)
 	{
-		kco(result, *(long*)kcp((std.RowVectorBase*)vector), (std._Container_base0*)kcr((std.RowVectorBase*)vector));
+		ConstructRowIterator(result, *(long*)GetSlotLast((std.RowVectorBase*)vector), (std._Container_base0*)GetRowVectorProxy((std.RowVectorBase*)vector));
 		return result;
 	}
 
 	internal unsafe static std.hz* CopyStdIaLast(std.RowVector* vector, std.hz* result)
 	{
-		kco(result, *(long*)kcq((std.RowVectorBase*)vector), (std._Container_base0*)kcr((std.RowVectorBase*)vector));
+		ConstructRowIterator(result, *(long*)GetBeginPointerOq((std.RowVectorBase*)vector), (std._Container_base0*)GetRowVectorProxy((std.RowVectorBase*)vector));
 		return result;
 	}
 
@@ -644,20 +644,20 @@ internal partial class Module1
 
 	internal unsafe static void ClearStdIe(std.RibbonVector* vector)
 	{
-		kdc((std.RibbonVectorBase*)vector);
-		kdd(vector, *(long*)kda((std.RibbonVectorBase*)vector), *(long*)kcz((std.RibbonVectorBase*)vector));
-		*(long*)kcz((std.RibbonVectorBase*)vector) = *(long*)kda((std.RibbonVectorBase*)vector);
+		ReleaseRibbonVectorBase((std.RibbonVectorBase*)vector);
+		DeallocateRibbonRange(vector, *(long*)GetBeginPointerOu((std.RibbonVectorBase*)vector), *(long*)GetNodeLast((std.RibbonVectorBase*)vector));
+		*(long*)GetNodeLast((std.RibbonVectorBase*)vector) = *(long*)GetBeginPointerOu((std.RibbonVectorBase*)vector);
 	}
 
 	internal unsafe static std.ic* CopyStdIeFirst(std.RibbonVector* vector, std.ic* result)
 	{
-		kcy(result, *(long*)kcz((std.RibbonVectorBase*)vector), (std._Container_base0*)kdb((std.RibbonVectorBase*)vector));
+		ConstructRibbonIterator(result, *(long*)GetNodeLast((std.RibbonVectorBase*)vector), (std._Container_base0*)GetRibbonVectorProxy((std.RibbonVectorBase*)vector));
 		return result;
 	}
 
 	internal unsafe static std.ic* CopyStdIeLast(std.RibbonVector* vector, std.ic* result)
 	{
-		kcy(result, *(long*)kda((std.RibbonVectorBase*)vector), (std._Container_base0*)kdb((std.RibbonVectorBase*)vector));
+		ConstructRibbonIterator(result, *(long*)GetBeginPointerOu((std.RibbonVectorBase*)vector), (std._Container_base0*)GetRibbonVectorProxy((std.RibbonVectorBase*)vector));
 		return result;
 	}
 
@@ -1091,12 +1091,12 @@ internal partial class Module1
 		FreeVectorStorage((long*)vector);
 	}
 
-	internal unsafe static void* kaj(std.nl* vector)
+	internal unsafe static void* GetBarSecLast(std.BarSecVectorBase* vector)
 	{
 		return (void*)((long)vector + 8L);
 	}
 
-	internal unsafe static void* kak(std.nl* vector)
+	internal unsafe static void* GetBarSecFirst(std.BarSecVectorBase* vector)
 	{
 		return (void*)vector;
 	}
@@ -1251,31 +1251,21 @@ internal partial class Module1
 		return (ListRow*)(*(long*)iterator);
 	}
 
-	internal unsafe static void kco(std.hz* result, long element, std._Container_base0* container)
+	internal unsafe static void ConstructRowIterator(std.hz* result, long element, std._Container_base0* container)
 	{
 		*(long*)result = element;
 	}
 
-	internal unsafe static ListRow** kcq(std.RowVectorBase* vector)
-	{
-		return (ListRow**)vector;
-	}
-
-	internal unsafe static ListRow** kcp(std.RowVectorBase* vector)
-	{
-		return (ListRow**)((long)vector + 8L);
-	}
-
-	internal unsafe static void* kcr(std.RowVectorBase* vector)
+	internal unsafe static void* GetRowVectorProxy(std.RowVectorBase* vector)
 	{
 		return (void*)vector;
 	}
 
-	internal unsafe static void kcs(std.RowVectorBase* vector)
+	internal unsafe static void ReleaseRowVectorBase(std.RowVectorBase* vector)
 	{
 	}
 
-	internal unsafe static void kct(std.RowVector* vector, long first, long last)
+	internal unsafe static void DeallocateRowRange(std.RowVector* vector, long first, long last)
 	{
 		for (long row = first; row != last; row += 24L)
 		{
@@ -1307,31 +1297,21 @@ internal partial class Module1
 		return (Ribbon*)(*(long*)iterator);
 	}
 
-	internal unsafe static void kcy(std.ic* result, long element, std._Container_base0* container)
+	internal unsafe static void ConstructRibbonIterator(std.ic* result, long element, std._Container_base0* container)
 	{
 		*(long*)result = element;
 	}
 
-	internal unsafe static Ribbon** kda(std.RibbonVectorBase* vector)
-	{
-		return (Ribbon**)vector;
-	}
-
-	internal unsafe static Ribbon** kcz(std.RibbonVectorBase* vector)
-	{
-		return (Ribbon**)((long)vector + 8L);
-	}
-
-	internal unsafe static void* kdb(std.RibbonVectorBase* vector)
+	internal unsafe static void* GetRibbonVectorProxy(std.RibbonVectorBase* vector)
 	{
 		return (void*)vector;
 	}
 
-	internal unsafe static void kdc(std.RibbonVectorBase* vector)
+	internal unsafe static void ReleaseRibbonVectorBase(std.RibbonVectorBase* vector)
 	{
 	}
 
-	internal unsafe static void kdd(std.RibbonVector* vector, long first, long last)
+	internal unsafe static void DeallocateRibbonRange(std.RibbonVector* vector, long first, long last)
 	{
 		for (long ribbon = first; ribbon != last; ribbon += 24L)
 		{

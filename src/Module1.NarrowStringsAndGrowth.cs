@@ -1314,7 +1314,7 @@ internal partial class Module1
             DestroyBlockRange(first, last, GetSlotEnd((std.RowVectorBase*)self));
             ReleaseBlock(GetSlotEnd((std.RowVectorBase*)self), first, CountSlots(self));
         }
-        *psl((std.RowVectorBase*)self) = ptr + _Count;
+        *GetSlotStorageEnd((std.RowVectorBase*)self) = ptr + _Count;
         *GetSlotLast((std.RowVectorBase*)self) = ptr + size;
         *GetBeginPointerOq((std.RowVectorBase*)self) = ptr;
     }
@@ -1334,7 +1334,7 @@ internal partial class Module1
             DestroyGrRange(first, last, GetNodeEnd((std.RibbonVectorBase*)self));
             ReleaseBlockOfGr(GetNodeEnd((std.RibbonVectorBase*)self), first, CountNodes(self));
         }
-        *psn((std.RibbonVectorBase*)self) = ptr + _Count;
+        *GetNodeStorageEnd((std.RibbonVectorBase*)self) = ptr + _Count;
         *GetNodeLast((std.RibbonVectorBase*)self) = ptr + size;
         *GetBeginPointerOu((std.RibbonVectorBase*)self) = ptr;
     }

@@ -29,7 +29,7 @@ internal partial class Module1
 
 	internal static unsafe ulong CountSlots(std.RowVector* b)
 	{
-		var _t = (ulong) ((*(long*) psl((std.RowVectorBase*) b) - *(long*) GetBeginPointerOq((std.RowVectorBase*) b)) / (long) 24L);
+		var _t = (ulong) ((*(long*) GetSlotStorageEnd((std.RowVectorBase*) b) - *(long*) GetBeginPointerOq((std.RowVectorBase*) b)) / (long) 24L);
 		return _t;
 	}
 
@@ -64,7 +64,7 @@ internal partial class Module1
 
 	internal static unsafe ulong CountNodes(std.RibbonVector* b)
 	{
-		var _t = (ulong) ((*(long*) psn((std.RibbonVectorBase*) b) - *(long*) GetBeginPointerOu((std.RibbonVectorBase*) b)) / (long) 24L);
+		var _t = (ulong) ((*(long*) GetNodeStorageEnd((std.RibbonVectorBase*) b) - *(long*) GetBeginPointerOu((std.RibbonVectorBase*) b)) / (long) 24L);
 		return _t;
 	}
 
@@ -1115,18 +1115,6 @@ internal partial class Module1
 	internal static unsafe void ksu(LookupCursor* b)
 	{
 		*(long*) b = 0L;
-	}
-
-	internal static unsafe ListRow** psl(std.RowVectorBase* b)
-	{
-		var _t = (ListRow**) ((long) b + 16L);
-		return _t;
-	}
-
-	internal static unsafe Ribbon** psn(std.RibbonVectorBase* b)
-	{
-		var _t = (Ribbon**) ((long) b + 16L);
-		return _t;
 	}
 
 	internal static unsafe std.nm* pnu(std.no* b)
