@@ -413,8 +413,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool InputMatchesPattern(ATL.AtlElement* input, ATL.AtlElement* pattern)
 	{
-		string text = new string(mrm((ATL.WideStringArg*)input));
-		string text2 = new string(mrm((ATL.WideStringArg*)pattern));
+		string text = new string(GetWideString((ATL.WideStringArg*)input));
+		string text2 = new string(GetWideString((ATL.WideStringArg*)pattern));
 		return bdatNet.RegexWrapper.HasMatch(text, text2);
 	}
 

@@ -293,7 +293,7 @@ internal partial class Module1
     [DllImport("bdat", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe char* mrm(ATL.WideStringArg* p0);
+    internal static extern unsafe char* GetWideString(ATL.WideStringArg* p0);
 
     [DllImport("bdat", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]

@@ -2,7 +2,7 @@ unsafe partial class Module1
 {
     internal static void* DestroyConcretePanel(ConcretePanel* self, uint flags)
     {
-        iat(self);
+        FinalizeConcretePanel(self);
 
         if ((flags & 1U) != 0)
         {
@@ -993,7 +993,7 @@ unsafe partial class Module1
 
     internal static void* DestroySfDetOptionsData(CRC_SF_DetOptionsData* self, uint flags)
     {
-        ikk(self);
+        FinalizeSfDetOptionsData(self);
 
         if ((flags & 1U) != 0)
         {
@@ -1048,17 +1048,17 @@ unsafe partial class Module1
 
     internal static void FinalizeBmDowelBarsOptions(CRC_BM_DowelBarsOptionsData* self)
     {
-        hrb((CObject*)self);
+        DestroyCObject((CObject*)self);
     }
 
     internal static void ResetBmLongBarLayer(CRC_BM_LongBarLayer* self)
     {
-        iye(self, false, -1, 0);
+        CreateLongBarLayer(self, false, -1, 0);
     }
 
     internal static void ResetBmLongBarDiameter(CRC_BM_LongBarDiam* self)
     {
-        iyh(self, 0, 0, 0);
+        CreateLongBarDiam(self, 0, 0, 0);
     }
 
     internal static void ResetBmLongBarColumn(CRC_BM_LongBarCol* self)
@@ -1096,22 +1096,22 @@ unsafe partial class Module1
         return !ClCalcOptionsEqual(self, r);
     }
 
-    internal static void iat(ConcretePanel* self)
+    internal static void FinalizeConcretePanel(ConcretePanel* self)
     {
         DestroyConcrete((ConcreteRecord*)self);
     }
 
-    internal static void hrb(CObject* self)
+    internal static void DestroyCObject(CObject* self)
     {
         return;
     }
 
-    internal static void ikk(CRC_SF_DetOptionsData* self)
+    internal static void FinalizeSfDetOptionsData(CRC_SF_DetOptionsData* self)
     {
-        hrb((CObject*)self);
+        DestroyCObject((CObject*)self);
     }
 
-    internal static CRC_BM_LongBarLayer* iye(CRC_BM_LongBarLayer* self, bool p1, int p2, double p3)
+    internal static CRC_BM_LongBarLayer* CreateLongBarLayer(CRC_BM_LongBarLayer* self, bool p1, int p2, double p3)
     {
         *(bool*)self = p1;
         *(int*)((long)self + 4L) = p2;
@@ -1119,7 +1119,7 @@ unsafe partial class Module1
         return self;
     }
 
-    internal static CRC_BM_LongBarDiam* iyh(CRC_BM_LongBarDiam* self, double p1, int p2, double p3)
+    internal static CRC_BM_LongBarDiam* CreateLongBarDiam(CRC_BM_LongBarDiam* self, double p1, int p2, double p3)
     {
         *(double*)self = p1;
         *(int*)((long)self + 8L) = p2;

@@ -26,4 +26,4 @@ static wchar16 *copy_wide(const wchar16 *text)
 void *CreateAtlElement_empty(wchar16 **self) { *self = copy_wide(0); return self; }
 void *CreateAtlElement_wide(wchar16 **self, const wchar16 *text) { *self = copy_wide(text); return self; }
 void DestroyAtlElement(wchar16 **self) { free(*self); *self = 0; }
-const wchar16 *mrm(wchar16 **self) { return *self; }
+const wchar16 *GetWideString(wchar16 **self) { return *self; }
