@@ -1103,8 +1103,7 @@ internal partial class Module1
 
 	internal static int HRESULT_FROM_WIN32(uint x)
 	{
-		var _t = (int) x <= 0 ? (int) x : (int) (x & 65535u | 2147942400u);
-		return _t;
+		return (int) x <= 0 ? (int) x : (int) (x & 65535u | 2147942400u);
 	}
 
 	internal static unsafe void jzt(ATL.mv* b)
@@ -1119,46 +1118,39 @@ internal partial class Module1
 
 	internal static unsafe std.nm* pnu(std.no* b)
 	{
-		var _t = (std.nm*) b;
-		return _t;
+		return (std.nm*) b;
 	}
 
 	internal static unsafe std.pd* ppa(std.NetBaseRecordVectorBase* b)
 	{
-		var _t = (std.pd*) b;
-		return _t;
+		return (std.pd*) b;
 	}
 
 	internal static unsafe std.IntAllocator* GetIntAllocatorStorage(std.IntVectorBase* b)
 	{
-		var _t = (std.IntAllocator*) b;
-		return _t;
+		return (std.IntAllocator*) b;
 	}
 
 	internal static unsafe std.DataClientAllocator* GetDataClientAllocatorStorage(std.DataClientVectorBase* b)
 	{
-		var _t = (std.DataClientAllocator*) b;
-		return _t;
+		return (std.DataClientAllocator*) b;
 	}
 
 	internal static unsafe std.AtlElementAllocator* GetAtlAllocatorStorage(std.AtlVectorBase* b)
 	{
-		var _t = (std.AtlElementAllocator*) b;
-		return _t;
+		return (std.AtlElementAllocator*) b;
 	}
 
 	internal static unsafe std.DoubleAllocator* GetDoubleAllocatorStorage(std.DoubleVectorBase* b)
 	{
-		var _t = (std.DoubleAllocator*) b;
-		return _t;
+		return (std.DoubleAllocator*) b;
 	}
 
 	internal static unsafe CRC_BM_LongBarCol* liz(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
 	{
 		if (_Count == 0ul) return null;
 		if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
-		var _t = (CRC_BM_LongBarCol*) @new(_Count * 24ul);
-		return _t;
+		return (CRC_BM_LongBarCol*) @new(_Count * 24ul);
 	}
 
 	internal static unsafe void lja(CRC_BM_LongBarCol* _Ptr, ulong _Count)
@@ -1170,8 +1162,7 @@ internal partial class Module1
 	{
 		if (_Count == 0ul) return null;
 		if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
-		var _t = (CRC_BM_LongBarDiam*) @new(_Count * 24ul);
-		return _t;
+		return (CRC_BM_LongBarDiam*) @new(_Count * 24ul);
 	}
 
 	internal static unsafe void ljc(CRC_BM_LongBarDiam* _Ptr, ulong _Count)
@@ -1183,8 +1174,7 @@ internal partial class Module1
 	{
 		if (_Count == 0ul) return null;
 		if (1152921504606846975ul < _Count) throw new System.OutOfMemoryException();
-		var _t = (CRC_BM_LongBarLayer*) @new(_Count * 16ul);
-		return _t;
+		return (CRC_BM_LongBarLayer*) @new(_Count * 16ul);
 	}
 
 	internal static unsafe void lje(CRC_BM_LongBarLayer* _Ptr, ulong _Count)
@@ -1196,8 +1186,7 @@ internal partial class Module1
 	{
 		if (_Count == 0ul) return null;
 		if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
-		var _t = (CRC_Steel.net_steel*) @new(_Count * 24ul);
-		return _t;
+		return (CRC_Steel.net_steel*) @new(_Count * 24ul);
 	}
 
 	internal static unsafe void ljg(CRC_Steel.net_steel* _Ptr, ulong _Count)
@@ -1209,23 +1198,20 @@ internal partial class Module1
 	{
 		if (_Count == 0ul) return null;
 		if (9223372036854775807ul < _Count) throw new System.OutOfMemoryException();
-		var _t = (char*) @new(_Count * 2ul);
-		return _t;
+		return (char*) @new(_Count * 2ul);
 	}
 
 	internal static unsafe sbyte* lji(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
 	{
 		if (_Count == 0ul) return null;
-		var _t = (sbyte*) @new(_Count);
-		return _t;
+		return (sbyte*) @new(_Count);
 	}
 
 	internal static unsafe ListRow* ljj(ulong _Count, ulong _Unused, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
 	{
 		if (_Count == 0ul) return null;
 		if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
-		var _t = (ListRow*) @new(_Count * 24ul);
-		return _t;
+		return (ListRow*) @new(_Count * 24ul);
 	}
 
 	internal static unsafe void ljk(ListRow* _Ptr, ulong _Count)
@@ -1237,8 +1223,7 @@ internal partial class Module1
 	{
 		if (_Count == 0ul) return null;
 		if (768614336404564650ul < _Count) throw new System.OutOfMemoryException();
-		var _t = (Ribbon*) @new(_Count * 24ul);
-		return _t;
+		return (Ribbon*) @new(_Count * 24ul);
 	}
 
 	internal static unsafe void ljm(Ribbon* _Ptr, ulong _Count)
@@ -1307,296 +1292,247 @@ internal partial class Module1
 
 	internal static unsafe MessageBase.MessageBaseMember* ForwardMessageMember(MessageBase.MessageBaseMember* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe MessageBase.MessageBaseMember* ForwardMessageMemberAlt(MessageBase.MessageBaseMember* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_CF_SoilParam* ForwardSoilParam(CRC_CF_SoilParam* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_CF_SoilParam* ForwardSoilParamAlt(CRC_CF_SoilParam* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_NetBaseRecord* ForwardNetRecord(CRC_NetBaseRecord* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_NetBaseRecord* ForwardNetRecordAlt(CRC_NetBaseRecord* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe BM_PTD_ZONE* ForwardPtdZone(BM_PTD_ZONE* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe BM_PTD_ZONE* ForwardPtdZoneAlt(BM_PTD_ZONE* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_BM_LongBarCol* ForwardLongBarCol(CRC_BM_LongBarCol* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_BM_LongBarCol* ForwardLongBarColAlt(CRC_BM_LongBarCol* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_BM_LongBarDiam* ForwardLongBarDiam(CRC_BM_LongBarDiam* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_BM_LongBarDiam* ForwardLongBarDiamAlt(CRC_BM_LongBarDiam* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_BM_LongBarLayer* ForwardLongBarLayer(CRC_BM_LongBarLayer* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_BM_LongBarLayer* ForwardLongBarLayerAlt(CRC_BM_LongBarLayer* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_Steel.net_steel* ForwardNetSteel(CRC_Steel.net_steel* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe CRC_Steel.net_steel* ForwardNetSteelAlt(CRC_Steel.net_steel* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe NSoilDB.SSoilLayer* ForwardSoilLayer2(NSoilDB.SSoilLayer* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe NSoilDB.SSoilLayer* ForwardSoilLayerAlt(NSoilDB.SSoilLayer* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe double* ForwardDouble2(double* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe double* ForwardDoubleAlt(double* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe std.nq* ForwardNq(std.nq* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe std.nq* ForwardNqAlt(std.nq* _Arg)
 	{
-		var _t = _Arg;
-		return _t;
+		return _Arg;
 	}
 
 	internal static unsafe MessageBase.MessageBaseMember* ForwardMessageMemberTemp(MessageBase.MessageBaseMember* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe CRC_CF_SoilParam* ForwardSoilParamTemp(CRC_CF_SoilParam* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe CRC_NetBaseRecord* ForwardNetRecordTemp(CRC_NetBaseRecord* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe BM_PTD_ZONE* ForwardPtdZoneTemp(BM_PTD_ZONE* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe CRC_BM_LongBarCol* ForwardLongBarColTemp(CRC_BM_LongBarCol* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe CRC_BM_LongBarDiam* ForwardLongBarDiamTemp(CRC_BM_LongBarDiam* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe CRC_BM_LongBarLayer* ForwardLongBarLayerTemp(CRC_BM_LongBarLayer* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe CRC_Steel.net_steel* ForwardNetSteelTemp(CRC_Steel.net_steel* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe NSoilDB.SSoilLayer* ForwardSoilLayerTemp(NSoilDB.SSoilLayer* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe NSoilDB.SSoilLayer* ForwardSoilLayerCopy(NSoilDB.SSoilLayer* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe CRC_Steel.CDiam* ForwardDiamTemp(CRC_Steel.CDiam* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe ATL.AtlElement* ForwardAtlTemp(ATL.AtlElement* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe double* ForwardDoubleTemp(double* _Val, std.dg _Tag)
 	{
-		var _t = _Val;
-		return _t;
+		return _Val;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeMessageMemberTag(MessageBase.MessageBaseMember* _First, MessageBase.MessageBaseMember* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeSoilParamTag(CRC_CF_SoilParam* _First, CRC_CF_SoilParam* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeSoilLayerTag(NSoilDB.SSoilLayer* _First, NSoilDB.SSoilLayer* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeNetRecordTag(CRC_NetBaseRecord* _First, CRC_NetBaseRecord* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeHfTag(ListRow* _First, ListRow* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeGrTag(Ribbon* _First, Ribbon* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeLongBarColTag(CRC_BM_LongBarCol* _First, CRC_BM_LongBarCol* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeLongBarDiamTag(CRC_BM_LongBarDiam* _First, CRC_BM_LongBarDiam* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeLongBarLayerTag(CRC_BM_LongBarLayer* _First, CRC_BM_LongBarLayer* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeNetSteelTag(CRC_Steel.net_steel* _First, CRC_Steel.net_steel* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeDiamTag(CRC_Steel.CDiam* _First, CRC_Steel.CDiam* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag MakeAtlTag(ATL.AtlElement* _First, ATL.AtlElement* _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Scalar_ptr_iterator_tag MakeIntTag(int* _First, int* _Dest)
 	{
-		std._Scalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe std._Scalar_ptr_iterator_tag MakeDataClientTag(CRC_DataClient** _First, CRC_DataClient** _Dest)
 	{
-		std._Scalar_ptr_iterator_tag _Cat = default;
-		return _Cat;
+		return default;
 	}
 
 	internal static unsafe void InsertMessageMember(std.nq* b, MessageBase.MessageBaseMember* _Ptr, MessageBase.MessageBaseMember* _Val)
@@ -1730,16 +1666,14 @@ internal partial class Module1
 	{
 		long _Count = _Last - _First;
 		System.Buffer.MemoryCopy(_First, _Dest, _Count * 4L, _Count * 4L);
-		var _t = _Dest + _Count;
-		return _t;
+		return _Dest + _Count;
 	}
 
 	internal static unsafe CRC_DataClient** ldp(CRC_DataClient** _First, CRC_DataClient** _Last, CRC_DataClient** _Dest, std._Scalar_ptr_iterator_tag _Cat)
 	{
 		long _Count = _Last - _First;
 		System.Buffer.MemoryCopy(_First, _Dest, _Count * 8L, _Count * 8L);
-		var _t = _Dest + _Count;
-		return _t;
+		return _Dest + _Count;
 	}
 
 	internal static unsafe ATL.AtlElement* lds(ATL.AtlElement* _First, ATL.AtlElement* _Last, ATL.AtlElement* _Dest, std._Nonscalar_ptr_iterator_tag _Cat)
@@ -1824,16 +1758,14 @@ internal partial class Module1
 	{
 		long _Count = _Last - _First;
 		System.Buffer.MemoryCopy(_First, _Dest, _Count * 4L, _Count * 4L);
-		var _t = _Dest + _Count;
-		return _t;
+		return _Dest + _Count;
 	}
 
 	internal static unsafe CRC_DataClient** llq(CRC_DataClient** _First, CRC_DataClient** _Last, CRC_DataClient** _Dest, std.DataClientAllocator* _Al)
 	{
 		long _Count = _Last - _First;
 		System.Buffer.MemoryCopy(_First, _Dest, _Count * 8L, _Count * 8L);
-		var _t = _Dest + _Count;
-		return _t;
+		return _Dest + _Count;
 	}
 
 	internal static unsafe ATL.AtlElement* llt(ATL.AtlElement* _First, ATL.AtlElement* _Last, ATL.AtlElement* _Dest, std.AtlElementAllocator* _Al)
@@ -1853,8 +1785,7 @@ internal partial class Module1
 	{
 		long _Count = *(double**) &_Last - *(double**) &_First;
 		System.Buffer.MemoryCopy(*(double**) &_First, _Dest, _Count * 8L, _Count * 8L);
-		var _t = _Dest + _Count;
-		return _t;
+		return _Dest + _Count;
 	}
 
 	internal static unsafe Point2* lme(std.ForwardIterator _First, std.ForwardIterator _Last, Point2* _Dest, std.qo* _Al)
