@@ -8,12 +8,12 @@ internal static unsafe class Program
         CRC_SpeedReportLoggerXML logger = CRC_SpeedReportLoggerXML.Instance;
         logger.test();
         logger.Dispose();
-        Console.WriteLine("1 speed-report logger: one shared instance: " + ReferenceEquals(logger, CRC_SpeedReportLoggerXML.Instance));
+        Console.WriteLine("speed-report logger: one shared instance: " + ReferenceEquals(logger, CRC_SpeedReportLoggerXML.Instance));
 
         ulong sum = 0, product = 0;
         int added = Module1.TryAddUnsignedLong(&sum, 40, 2);
         int overflow = Module1.TryMultiplyUnsignedLong(&product, ulong.MaxValue, 2);
-        Console.WriteLine($"2 checked arithmetic: 40 + 2 -> {added} ({sum}); max * 2 -> 0x{overflow:X8}; AlignUp(13, 8) = {Module1.AlignUp(13, 8)}");
+        Console.WriteLine($"checked arithmetic: 40 + 2 -> {added} ({sum}); max * 2 -> 0x{overflow:X8}; AlignUp(13, 8) = {Module1.AlignUp(13, 8)}");
 
         long* text = stackalloc long[4];
         text[2] = 5;
@@ -23,7 +23,7 @@ internal static unsafe class Program
         ulong grown = (ulong)text[3];
         Module1.TruncateTo((NarrowStringBuffer*)text, 4);
         Module1.Resize((NarrowStringBuffer*)text, 4, true);
-        Console.WriteLine($"3 narrow strings: grown to capacity {grown}, truncated and trimmed to \"{new string((sbyte*)text)}\" (capacity {text[3]}), max size {Module1.GetSizeGe((NarrowStringBuffer*)text)}");
+        Console.WriteLine($"narrow strings: grown to capacity {grown}, truncated and trimmed to \"{new string((sbyte*)text)}\" (capacity {text[3]}), max size {Module1.GetSizeGe((NarrowStringBuffer*)text)}");
 
         long* layers = stackalloc long[3] { 0, 0, 0 };
         long* layer = stackalloc long[2];
@@ -35,7 +35,7 @@ internal static unsafe class Program
         ulong count = (ulong)((layers[1] - layers[0]) / 16);
         ulong capacity = (ulong)((layers[2] - layers[0]) / 16);
         Module1.ClearStdIq((std.iq*)layers);
-        Console.WriteLine($"4 engine vectors: 5 layers added -> count {count}, capacity {capacity}; cleared -> count {(layers[1] - layers[0]) / 16}");
+        Console.WriteLine($"engine vectors: 5 layers added -> count {count}, capacity {capacity}; cleared -> count {(layers[1] - layers[0]) / 16}");
         Module1.delete((void*)layers[0]);
 
         long* messages = stackalloc long[3];
@@ -46,7 +46,7 @@ internal static unsafe class Program
         long copied = (copy[1] - copy[0]) / 72;
         Module1.ClearStdHe((std.he*)copy);
         long left = 5, right = 6;
-        Console.WriteLine($"5 calculation messages: copy of a 2-member message holds {copied}, cleared {(copy[1] - copy[0]) / 72}; 5 differs from 6: {Module1.IsNotCalcMessageEqual((CRC_CalcMessage*)&left, (CRC_CalcMessage*)&right)}");
+        Console.WriteLine($"calculation messages: copy of a 2-member message holds {copied}, cleared {(copy[1] - copy[0]) / 72}; 5 differs from 6: {Module1.IsNotCalcMessageEqual((CRC_CalcMessage*)&left, (CRC_CalcMessage*)&right)}");
         Module1.ReleaseStdHe((MessageBase*)copy);
         Module1.ReleaseStdHe((MessageBase*)messages);
 
@@ -55,35 +55,35 @@ internal static unsafe class Program
         other[100] = 1;
         bool before = Module1.SlCalOptionsDataDiffer((CRC_SL_CalOptionsData*)options, (CRC_SL_CalOptionsData*)other);
         Module1.CopySlCalOptions((CRC_SL_CalOptions*)options, (CRC_SL_CalOptions*)other);
-        Console.WriteLine($"6 option comparisons: SL calc options differ {before}, after assigning {Module1.SlCalOptionsDataDiffer((CRC_SL_CalOptionsData*)options, (CRC_SL_CalOptionsData*)other)}");
+        Console.WriteLine($"option comparisons: SL calc options differ {before}, after assigning {Module1.SlCalOptionsDataDiffer((CRC_SL_CalOptionsData*)options, (CRC_SL_CalOptionsData*)other)}");
 
         byte* slab = stackalloc byte[256];
         byte* cable = stackalloc byte[256];
         *(double*)(slab + 8) = 0.3;
         Module1.CopyConcreteCable((ConcreteCable*)cable, (ConcreteCable*)slab);
-        Console.WriteLine($"7 concrete records: copied slab measures {Module1.MeasureConcreteSlab((ConcreteSlab*)cable)}; destroy with flags 0 keeps it: {Module1.DestroyConcretePanel((ConcretePanel*)cable, 0) == cable}");
+        Console.WriteLine($"concrete records: copied slab measures {Module1.MeasureConcreteSlab((ConcreteSlab*)cable)}; destroy with flags 0 keeps it: {Module1.DestroyConcretePanel((ConcretePanel*)cable, 0) == cable}");
 
         byte* beam = stackalloc byte[632];
         byte* girder = stackalloc byte[632];
         girder[600] = 9;
         Module1.CopySteelBeam((CBA_Steel*)beam, (CBA_Steel*)girder);
-        Console.WriteLine($"8 steel section records: copied section differs: {Module1.SteelSectionDiffer((CRC_Steel*)beam, (CRC_Steel*)girder)}");
+        Console.WriteLine($"steel section records: copied section differs: {Module1.SteelSectionDiffer((CRC_Steel*)beam, (CRC_Steel*)girder)}");
 
         byte* detail = stackalloc byte[440];
         byte* source = stackalloc byte[440];
         source[439] = 4;
         Module1.AssignSlDetOptions((CRC_SL_DetOptions*)detail, (CRC_SL_DetOptions*)source);
-        Console.WriteLine($"9 design-option records: SL detail options assigned (last byte {detail[439]}); SF geot year factor for years 0 and 5: {Module1.GetSfGeotYearFactor(null, 0)}, {Module1.GetSfGeotYearFactor(null, 5)}");
+        Console.WriteLine($"design-option records: SL detail options assigned (last byte {detail[439]}); SF geot year factor for years 0 and 5: {Module1.GetSfGeotYearFactor(null, 0)}, {Module1.GetSfGeotYearFactor(null, 5)}");
 
         byte* slenderness = stackalloc byte[128];
         *(int*)(slenderness + 4) = 2;
         slenderness[9] = 1;
-        Console.WriteLine($"10 column slenderness: status {Module1.SlendernessStatus((CRC_CL_Slenderness*)slenderness)}, flag {Module1.HasSlendernessFlag((CRC_CL_Slenderness*)slenderness)}, ratio {Module1.ComputeSlendernessRatio((CRC_CL_Slenderness*)slenderness, 0, true)}");
+        Console.WriteLine($"column slenderness: status {Module1.SlendernessStatus((CRC_CL_Slenderness*)slenderness)}, flag {Module1.HasSlendernessFlag((CRC_CL_Slenderness*)slenderness)}, ratio {Module1.ComputeSlendernessRatio((CRC_CL_Slenderness*)slenderness, 0, true)}");
 
         ATL.AtlElement input, pattern;
         fixed (char* t = "C30/37 beam") Module1.CreateAtlElement(&input, t);
         fixed (char* p = @"\d+/\d+") Module1.CreateAtlElement(&pattern, p);
-        Console.WriteLine($"11 pattern match: \"C30/37 beam\" matches \\d+/\\d+: {Module1.InputMatchesPattern(&input, &pattern)}");
+        Console.WriteLine($"pattern match: \"C30/37 beam\" matches \\d+/\\d+: {Module1.InputMatchesPattern(&input, &pattern)}");
         Module1.DestroyAtlElement(&input);
         Module1.DestroyAtlElement(&pattern);
 
@@ -93,12 +93,12 @@ internal static unsafe class Program
         Module1.CreateClDim(dim, 1.25);
         double dimValue = *(double*)dim;
         Module1.ReleaseClDim(dim, 1);
-        Console.WriteLine($"12 values and dims: units {Module1.ReadUnits((CRC_Units*)&units)}, int {Module1.ReadIntValue((hv*)&number)}, double {Module1.ReadDoubleValue((hw*)&units)}, dim {dimValue}");
+        Console.WriteLine($"values and dims: units {Module1.ReadUnits((CRC_Units*)&units)}, int {Module1.ReadIntValue((hv*)&number)}, double {Module1.ReadDoubleValue((hw*)&units)}, dim {dimValue}");
 
         long atlObject = 5;
         double a = 1.5, b = 2.5;
         Module1.ResetAtlObject((ATL.mv*)&atlObject);
         Module1.IsInitialized = true;
-        Console.WriteLine($"13 module state: initialized {Module1.IsInitialized}; ATL object reset to {atlObject}; max of 1.5 and 2.5 is {*Module1.MaxDoublePointer(&a, &b)}");
+        Console.WriteLine($"module state: initialized {Module1.IsInitialized}; ATL object reset to {atlObject}; max of 1.5 and 2.5 is {*Module1.MaxDoublePointer(&a, &b)}");
     }
 }

@@ -1564,7 +1564,7 @@ internal partial class Module1
 
 	internal unsafe static void kff(SteelRange* vector, CRC_Steel.net_steel* element)
 	{
-		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L, GrowIyCapacity((SteelRange*)vector, CountIyFirstSpan((SteelRange*)vector) + 1ul)), 24L, 24L);
+		System.Buffer.MemoryCopy((void*)element, ReserveSlot((long*)vector, 24L, GrowIyCapacity(vector, CountIyFirstSpan(vector) + 1ul)), 24L, 24L);
 	}
 
 	internal unsafe static bool DiameterIteratorEquals(ObjectIteratorWrapper* left, ObjectIteratorWrapper* right)
