@@ -606,20 +606,20 @@ internal partial class Module1
 		return kcn((std.hy*)iterator);
 	}
 
-	internal unsafe static void ClearStdIa(std.RowVector* vector)
+	internal unsafe static void ClearRowVector(std.RowVector* vector)
 	{
 		ReleaseRowVectorBase((std.RowVectorBase*)vector);
 		DeallocateRowRange(vector, *(long*)GetBeginPointerOq((std.RowVectorBase*)vector), *(long*)GetSlotLast((std.RowVectorBase*)vector));
 		*(long*)GetSlotLast((std.RowVectorBase*)vector) = *(long*)GetBeginPointerOq((std.RowVectorBase*)vector);
 	}
 
-	internal unsafe static std.hz* CopyStdIaFirst(std.RowVector* vector, std.hz* result)
+	internal unsafe static std.hz* CopyRowVectorEnd(std.RowVector* vector, std.hz* result)
 	{
 		ConstructRowIterator(result, *(long*)GetSlotLast((std.RowVectorBase*)vector), (std._Container_base0*)GetRowVectorProxy((std.RowVectorBase*)vector));
 		return result;
 	}
 
-	internal unsafe static std.hz* CopyStdIaLast(std.RowVector* vector, std.hz* result)
+	internal unsafe static std.hz* CopyRowVectorBegin(std.RowVector* vector, std.hz* result)
 	{
 		ConstructRowIterator(result, *(long*)GetBeginPointerOq((std.RowVectorBase*)vector), (std._Container_base0*)GetRowVectorProxy((std.RowVectorBase*)vector));
 		return result;
@@ -642,20 +642,20 @@ internal partial class Module1
 		return kcx((std.ib*)iterator);
 	}
 
-	internal unsafe static void ClearStdIe(std.RibbonVector* vector)
+	internal unsafe static void ClearRibbonVector(std.RibbonVector* vector)
 	{
 		ReleaseRibbonVectorBase((std.RibbonVectorBase*)vector);
 		DeallocateRibbonRange(vector, *(long*)GetBeginPointerOu((std.RibbonVectorBase*)vector), *(long*)GetNodeLast((std.RibbonVectorBase*)vector));
 		*(long*)GetNodeLast((std.RibbonVectorBase*)vector) = *(long*)GetBeginPointerOu((std.RibbonVectorBase*)vector);
 	}
 
-	internal unsafe static std.ic* CopyStdIeFirst(std.RibbonVector* vector, std.ic* result)
+	internal unsafe static std.ic* CopyRibbonVectorEnd(std.RibbonVector* vector, std.ic* result)
 	{
 		ConstructRibbonIterator(result, *(long*)GetNodeLast((std.RibbonVectorBase*)vector), (std._Container_base0*)GetRibbonVectorProxy((std.RibbonVectorBase*)vector));
 		return result;
 	}
 
-	internal unsafe static std.ic* CopyStdIeLast(std.RibbonVector* vector, std.ic* result)
+	internal unsafe static std.ic* CopyRibbonVectorBegin(std.RibbonVector* vector, std.ic* result)
 	{
 		ConstructRibbonIterator(result, *(long*)GetBeginPointerOu((std.RibbonVectorBase*)vector), (std._Container_base0*)GetRibbonVectorProxy((std.RibbonVectorBase*)vector));
 		return result;
@@ -989,7 +989,7 @@ internal partial class Module1
 	}
 
 	// A vector is its first, last and end pointers. push_back: a full vector moves its elements
-	// into new storage of max(count + 1, capacity + capacity / 2) elements; gives the new last slot.
+	// into new storage of the capacity given (the vector's growth); gives the new last slot.
 	internal unsafe static void* ReserveSlot(long* vector, long size, ulong capacity)
 	{
 		if (vector[1] == vector[2])

@@ -490,7 +490,7 @@ internal partial class Module1
         return AllocateDataClientStorage(_Count, 0L, true);
     }
 
-    internal static unsafe ATL.AtlElement* AllocateAtlDw(std.AllocatorBase* self, ulong _Count)
+    internal static unsafe ATL.AtlElement* AllocateAtlElements(std.AllocatorBase* self, ulong _Count)
     {
         return AllocateAtlElementStorage(_Count, 0L, true);
     }
